@@ -1,0 +1,852 @@
+using System;
+using System.Threading;
+using System.IO;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace JPGCompress
+{
+    public partial class JpgMain : Form
+    {
+		private void HandleTitleBarMouseDown(object e, MouseEventArgs i)
+        {
+              if (i.Button == MouseButtons.Left && i.Clicks == 2) {
+							try {
+								// Caps the maximized size to the working area of the screen the
+								// form is on. A failure is ignored and the toggle still happens.
+								base.MaximumSize = new System.Drawing.Size(Screen.FromControl(this).WorkingArea.Width, Screen.FromControl(this).WorkingArea.Height);
+							}
+							catch {
+							}
+							this.WindowState = this.WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+							this.maximizeBox.Image = ((this.WindowState == FormWindowState.Maximized) ? Properties.Resources.GetOffRevertImage() : Properties.Resources.GetOffMaximizeImage());
+							// Column widths are recomputed after every change of window state.
+							this.ResizeColumns();
+							return;
+
+			}
+			if (i.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized) {
+				Control control = e as Control;
+				if (control == this.toolbarPanel) {
+					// Stores the negative grab offset. Clicking at X = 30 on the label at X = 100
+					// gives -130, so the move handler keeps that point under the cursor.
+					this.scrollPosition = new System.Drawing.Point(-i.X, -i.Y);
+				}
+				else {
+					if (control == this.labTitle) {
+						this.scrollPosition = new System.Drawing.Point(-i.X - control.Location.X, -i.Y - control.Location.Y);
+					}
+				}
+				this.isDragging = true;
+			}
+			if (i.Button == MouseButtons.Left && this.WindowState == FormWindowState.Maximized)
+			{
+				// Capture is released before the message is sent. SendMessage returns only after
+				// it is handled, so the state checked below is the result.
+				ReleaseCapture();
+				SendMessage(base.Handle, 274, 61458, 0);
+				this.maximizeBox.Image = ((this.WindowState == FormWindowState.Maximized) ? Properties.Resources.GetOffRevertImage() : Properties.Resources.GetOffMaximizeImage());
+				this.ResizeColumns();
+			}
+        }
+
+private void HandleTitleBarMouseUp(object e, MouseEventArgs i)
+{
+	this.isDragging = false;
+}
+
+private void HandleFormDragMouseMove(object e, MouseEventArgs i)
+{
+	if (this.isDragging)
+	{
+		System.Drawing.Point mousePosition = Control.MousePosition;
+		// Screen cursor position plus the negative offset gives the form's top-left corner.
+		mousePosition.Offset(this.scrollPosition.X, this.scrollPosition.Y);
+		base.Location = mousePosition;
+	}
+}
+
+private void HandleListViewDrawItem(object e, DrawListViewItemEventArgs i)
+{
+	this.RefreshListStatus();
+}
+
+private void HandleRefreshStatus(object e, EventArgs i)
+{
+	this.RefreshListStatus();
+}
+
+private void HandleListViewScroll(object e, ScrollEventArgs i)
+{
+	this.fileList.SetScrollValue(i.NewValue);
+}
+
+private void HandleDragEnter(object e, DragEventArgs i)
+{
+	if (i.Data.GetDataPresent(DataFormats.FileDrop))
+	{
+		i.Effect = DragDropEffects.Copy;
+		return;
+	}
+	i.Effect = DragDropEffects.None;
+}
+
+private void HandleDragDrop(object e, DragEventArgs i)
+{
+	i.Data.GetData(DataFormats.FileDrop);
+	Array array = (Array)i.Data.GetData(DataFormats.FileDrop);
+	// items is refreshed from the list before the add starts, so it reflects the rows present
+	// beforehand.
+	this.items = new ListViewItem[this.fileList.Items.Count];
+	this.fileList.Items.CopyTo(this.items, 0);
+	this.SetBusyState(true);
+	this.addFilesWorker.RunWorkerAsync(array);
+}
+
+private void HandleAfterLabelEdit(object e, LabelEditEventArgs i)
+{
+	// SubItems[1] holds the full path. The edited label has no extension, so the original one is
+	// appended and a rename cannot change the file type.
+	string text = this.fileList.Items[i.Item].SubItems[1].Text;
+	string text2 = i.Label;
+	// Label is null when the edit is cancelled or left unchanged. An empty name is refused as
+	// well.
+	if (text2 == null || text2 == "")
+	{
+		i.CancelEdit = true;
+		return;
+	}
+	text2 = i.Label + Path.GetExtension(text);
+	// These characters match the list shown in the message.
+	if (text2.Contains(@"\") || text2.Contains("/") || text2.Contains("?") || text2.Contains("<") || text2.Contains(">") || text2.Contains(":") || text2.Contains("*") || text2.Contains("\"") || text2.Contains("|"))
+	{
+		DALMELINMessageBox.Show(LanguageOperation.ResStr("_A061") + "\n\n\\ / : * ? \" < > |", LanguageOperation.ResStr("_A001"));
+		i.CancelEdit = true;
+		return;
+	}
+	string text3 = Path.Combine(Path.GetDirectoryName(text), text2);
+	// An existing file is never overwritten by a rename.
+	if (File.Exists(text3))
+	{
+		DALMELINMessageBox.Show(LanguageOperation.ResStr("_A012"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+		i.CancelEdit = true;
+		return;
+	}
+	// An empty string means success. Only then is the stored path updated; the name column keeps
+	// the edited text because the edit is not cancelled.
+	string text4 = this.RenameFileOrDirectory(text, text2);
+	if (text4 != "")
+	{
+		i.CancelEdit = true;
+		DALMELINMessageBox.Show(text4, LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+		return;
+	}
+	this.fileList.Items[i.Item].SubItems[1].Text = text3;
+}
+
+private void HandleExitClick(object e, EventArgs i)
+{
+	// Environment.Exit ends the process at once, including any running workers and thread-pool
+	// items.
+	Environment.Exit(0);
+}
+
+private void OnNoOpClick(object e, EventArgs i)
+{
+}
+
+private void HandleLanguageMenuClick(object e, EventArgs i)
+{
+	ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)e;
+	if (toolStripMenuItem.Name == "MenuLanguage_chs")
+	{
+		LanguageOperation.LanguageCode = "zh-Hans";
+	}
+	if (toolStripMenuItem.Name == "MenuLanguage_cht")
+	{
+		LanguageOperation.LanguageCode = "zh-Hant";
+	}
+	if (toolStripMenuItem.Name == "MenuLanguage_eng")
+	{
+		LanguageOperation.LanguageCode = "en";
+	}
+	// Column headers and the context menu are not in Controls, so their texts are set separately
+	// after the language change.
+	LanguageOperation.ChangeLanguage(this, base.Controls);
+	this.nameColumn.Text = LanguageOperation.ResStr("_A035");
+	this.pathColumn.Text = LanguageOperation.ResStr("_A036");
+	this.sizeColumn.Text = LanguageOperation.ResStr("_A058");
+	if (LanguageOperation.nowRM != null)
+	{
+		LanguageOperation.GetContextMenuStrip("JpgMain", this.listContextMenu, LanguageOperation.nowRM);
+	}
+}
+
+private void HandleFindClick(object e, EventArgs i)
+{
+	Find find = new Find();
+	if (find.ShowDialog() == DialogResult.OK)
+	{
+		if (this.fileList.Items.Count > 0)
+		{
+			// Existing rows are cleared only after confirmation. Cancelling leaves the list alone
+			// and starts no search.
+			if (DALMELINMessageBox.Show(LanguageOperation.ResStr("_A013"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+			{
+				this.fileList.Items.Clear();
+				this.SetBusyState(true);
+				this.scanWorker.RunWorkerAsync();
+			}
+		}
+		else
+		{
+			this.SetBusyState(true);
+			this.scanWorker.RunWorkerAsync();
+		}
+	}
+}
+
+private void HandleOpenFolderClick(object e, EventArgs i)
+{
+	FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+	folderBrowserDialog.Description = LanguageOperation.ResStr("_A014");
+	if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+	{
+		this.SetBusyState(true);
+		string[] array2;
+		// The folder is wrapped in a one-element array so it takes the same path as dropped items,
+		// where directories are searched.
+		Array data = array2 = new string[]
+		{
+			folderBrowserDialog.SelectedPath
+		};
+		Array array = array2;
+		array = data;
+		this.addFilesWorker.RunWorkerAsync(array);
+	}
+}
+
+private void HandleListViewKeyDown(object e, KeyEventArgs i)
+{
+	// Shortcuts act only while something is selected, so Ctrl+A does nothing on an empty
+	// selection.
+	if (this.fileList.SelectedItems.Count != 0)
+	{
+		if (i.KeyCode == Keys.Delete)
+		{
+			this.RemoveSelectedItems(e, i);
+		}
+		if (i.Control && i.KeyCode == Keys.A)
+		{
+			this.SelectAllItems(e, i);
+		}
+	}
+}
+
+private void HandleContextMenuOpening(object e, CancelEventArgs i)
+{
+	// Menu entries depend on the selection count: none, exactly one, or several.
+	if (this.fileList.SelectedItems.Count == 0)
+	{
+		this.contextMenuItem1.Visible = false;
+		this.contextMenuItem6.Visible = true;
+		this.contextMenuItem5.Visible = false;
+		this.contextMenuItem7.Visible = true;
+		this.contextMenuItem2.Visible = false;
+		this.contextMenuItem4.Visible = false;
+		this.contextMenuItem3.Visible = false;
+		this.contextSeparator1.Visible = false;
+		this.contextSeparator2.Visible = false;
+		this.contextSeparator3.Visible = false;
+		this.contextSeparator4.Visible = false;
+		if (this.fileList.Items.Count > 1)
+		{
+			this.contextMenuItem5.Visible = true;
+			this.contextSeparator2.Visible = true;
+		}
+	}
+	if (this.fileList.SelectedItems.Count == 1)
+	{
+		this.contextMenuItem1.Visible = true;
+		this.contextMenuItem6.Visible = true;
+		this.contextMenuItem5.Visible = true;
+		this.contextMenuItem7.Visible = true;
+		this.contextMenuItem2.Visible = true;
+		this.contextMenuItem4.Visible = true;
+		this.contextMenuItem3.Visible = true;
+		this.contextSeparator1.Visible = true;
+		this.contextSeparator2.Visible = true;
+		this.contextSeparator3.Visible = true;
+		this.contextSeparator4.Visible = true;
+	}
+	if (this.fileList.SelectedItems.Count > 1)
+	{
+		this.contextMenuItem1.Visible = false;
+		this.contextMenuItem6.Visible = false;
+		this.contextMenuItem5.Visible = true;
+		this.contextMenuItem7.Visible = false;
+		this.contextMenuItem2.Visible = true;
+		this.contextMenuItem4.Visible = false;
+		this.contextMenuItem3.Visible = false;
+		this.contextSeparator1.Visible = false;
+		this.contextSeparator2.Visible = true;
+		this.contextSeparator3.Visible = false;
+		this.contextSeparator4.Visible = false;
+	}
+}
+
+private void HandleViewImageClick(object e, EventArgs i)
+{
+	if (this.fileList.SelectedItems.Count != 0)
+	{
+		string text = this.fileList.SelectedItems[0].SubItems[1].Text;
+		// Continues only when RemoveItemIfMissing returns true for the selected path.
+		if (this.RemoveItemIfMissing(text, this.fileList.SelectedIndices[0]))
+		{
+			try
+			{
+				ProcessStartInfo processStartInfo = new ProcessStartInfo();
+				processStartInfo.FileName = "rundll32.exe";
+				processStartInfo.Arguments = "C:\\WINDOWS\\System32\\shimgvw.dll,ImageView_Fullscreen " + text;
+				Process.Start(processStartInfo);
+				return;
+			}
+			catch
+			{
+				// If the viewer cannot be started, the file opens with its default shell handler.
+				Process.Start(text);
+				return;
+			}
+		}
+	}
+}
+
+private void HandleAddFilesClick(object e, EventArgs i)
+{
+	this.fileDialog.FileName = "";
+	this.fileDialog.Filter = LanguageOperation.ResStr("_A015") + "|*.bmp;*.jpg;*.png";
+	this.fileDialog.FilterIndex = 2;
+	this.fileDialog.RestoreDirectory = true;
+	if (this.fileDialog.ShowDialog() == DialogResult.OK)
+	{
+		this.items = new ListViewItem[this.fileList.Items.Count];
+		this.fileList.Items.CopyTo(this.items, 0);
+		string[] fileNames = this.fileDialog.FileNames;
+		for (int j = 0; j < fileNames.Length; j++)
+		{
+			string orgfilepath = fileNames[j];
+			this.AddImageFile(orgfilepath);
+		}
+	}
+	if (this.fileList.Items.Count > 0)
+	{
+		this.fileList.HeaderStyle = ColumnHeaderStyle.Nonclickable;
+	}
+	this.statusLabel.Text = this.fileList.Items.Count.ToString();
+}
+
+private void SelectAllItems(object e, EventArgs i)
+{
+	for (int j = 0; j < this.fileList.Items.Count; j++)
+	{
+		this.fileList.Items[j].Selected = true;
+	}
+}
+
+private void RemoveSelectedItems(object e, EventArgs i)
+{
+	// When everything is selected, the list and the items snapshot are cleared in one step.
+	if (this.fileList.Items.Count == this.fileList.SelectedItems.Count)
+	{
+		this.fileList.Items.Clear();
+		this.items = null;
+	}
+	else
+	{
+		ListView.SelectedIndexCollection selectedIndices = this.fileList.SelectedIndices;
+		this.fileList.BeginUpdate();
+		foreach (ListViewItem listViewItem in this.fileList.SelectedItems)
+		{
+			if (listViewItem.Selected)
+			{
+				listViewItem.Remove();
+			}
+		}
+		this.fileList.EndUpdate();
+	}
+	this.RefreshListStatus();
+	if (this.fileList.Items.Count == 0)
+	{
+		this.fileList.HeaderStyle = ColumnHeaderStyle.None;
+	}
+	this.statusLabel.Text = this.fileList.Items.Count.ToString();
+}
+
+private void HandleRenameClick(object e, EventArgs i)
+{
+	this.fileList.SelectedItems[0].BeginEdit();
+}
+
+private void HandleShowPropertiesClick(object e, EventArgs i)
+{
+	string text = this.fileList.SelectedItems[0].SubItems[1].Text;
+	if (this.RemoveItemIfMissing(text, this.fileList.SelectedIndices[0]))
+	{
+		JpgMain.ShellExecuteInfo shellExecuteInfo = default(JpgMain.ShellExecuteInfo);
+		// ShellExecuteEx requires cbSize set to the structure's size before the call.
+		shellExecuteInfo.cbSize = Marshal.SizeOf(shellExecuteInfo);
+		shellExecuteInfo.lpVerb = "properties";
+		shellExecuteInfo.lpFile = text;
+		shellExecuteInfo.nShow = 5;
+		shellExecuteInfo.fMask = JpgMain.SEE_MASK_INVOKEIDLIST;
+		JpgMain.ShellExecuteEx(ref shellExecuteInfo);
+	}
+}
+
+private void HandleSearchDoWork(object e, DoWorkEventArgs i)
+{
+	this.whichWorkback = this.scanWorker;
+	this.outputSplitButton.Visible = true;
+	this.statusLabel.Text = LanguageOperation.ResStr("_A016");
+	this.BeginSearch(JpgMain.findDir, JpgMain.findfile);
+}
+
+private void HandleSearchProgressChanged(object e, ProgressChangedEventArgs i)
+{
+	ToolStripStatusLabel toolStripStatusLabel = this.statusLabel;
+	string resStr = LanguageOperation.ResStr("_A016");
+	string str = " ";
+	int num = this.scrollOffset;
+	// Post-increment: the label shows the count before it is advanced.
+	this.scrollOffset = num + 1;
+	toolStripStatusLabel.Text = resStr + str + num;
+}
+
+private void HandleSearchCompleted(object e, RunWorkerCompletedEventArgs i)
+{
+	this.scrollOffset = 0;
+	this.whichWorkback = null;
+	this.outputSplitButton.Visible = false;
+	this.SetBusyState(false);
+	if (this.fileList.Items.Count > 0)
+	{
+		this.fileList.HeaderStyle = ColumnHeaderStyle.Nonclickable;
+	}
+	this.statusLabel.Text = this.fileList.Items.Count.ToString();
+}
+
+private void HandleAddFilesDoWork(object e, DoWorkEventArgs i)
+{
+	Array array = (Array)i.Argument;
+	this.whichWorkback = this.addFilesWorker;
+	foreach (string text in array)
+	{
+		FileInfo fileInfo = new FileInfo(text);
+		// A directory path has the Directory flag set and is searched rather than added as a file.
+		if ((fileInfo.Attributes & FileAttributes.Directory) != 0)
+		{
+			this.BeginSearch(text);
+		}
+		else
+		{
+			this.AddImageFile(text);
+		}
+	}
+}
+
+private void HandleAddFilesProgressChanged(object e, ProgressChangedEventArgs i)
+{
+	this.statusLabel.Text = i.UserState.ToString();
+}
+
+private void HandleAddFilesCompleted(object e, RunWorkerCompletedEventArgs i)
+{
+	this.whichWorkback = null;
+	if (this.fileList.Items.Count > 0)
+	{
+		this.fileList.HeaderStyle = ColumnHeaderStyle.Nonclickable;
+	}
+	this.statusLabel.Text = this.fileList.Items.Count.ToString();
+	// Above 49 rows the compress step uses the thread-pool path. 49 files run in one loop and 50
+	// run split across threads.
+	this.iMultithread = ((this.fileList.Items.Count <= 49) ? 0 : 1);
+	this.SetBusyState(false);
+}
+
+private void HandleCompressDoWork(object e, DoWorkEventArgs i)
+{
+	// The worker threads advance pendingTasks, so it must start at zero for each run.
+	this.pendingTasks = 0;
+	int num = this.items.Length;
+	if (this.saveMode == 1)
+	{
+		if (this.iMultithread == 0)
+		{
+			int num2 = 0;
+			ListViewItem[] array = this.items;
+			for (int k = 0; k < array.Length; k++)
+			{
+				ListViewItem listViewItem = array[k];
+				string text = listViewItem.SubItems[1].Text;
+				string text2 = text;
+				string text3 = Path.GetExtension(text).Replace(".", "").ToLower();
+				string text4 = listViewItem.SubItems[2].Text;
+				// After an earlier run the size column holds "(old)→ new". Keeping only the text
+				// after the arrow stops sizes piling up, e.g. "(2 MB)→ 800 KB" becomes " 800 KB".
+				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
+				// CompressPic takes the target by ref, so the path read for the size and report
+				// below is whatever it leaves there.
+				text2 = (this.isCompression ? Path.ChangeExtension(text2, ".jpg") : text2);
+				string text5 = this.CompressPic(text, ref text2, this.lQuality);
+				num2++;
+				if (text5 == "")
+				{
+					// A non-jpg source is deleted only after a successful conversion, since the
+					// output has a different name. If the delete fails, the original is kept and
+					// the result still counts as success.
+					if (text3 != "jpg" && this.isCompression)
+					{
+						try
+						{
+							File.Delete(text);
+						}
+						catch
+						{
+						}
+					}
+					FileInfo fileInfo = new FileInfo(text2);
+					
+						// For a jpg source the path is unchanged, so name and path are sent empty
+						// and only size and status carry news.
+						this.compressWorker.ReportProgress(num2, new string[]
+						{
+							(text3 != "jpg") ? Path.GetFileNameWithoutExtension(text2) : "",
+							(text3 != "jpg") ? text2 : "",
+							"(" + text4 + ")→ " + this.ByteConversionGBMBKB(fileInfo.Length),
+							LanguageOperation.ResStr("_A017")
+						});
+					
+				}
+				else
+				{
+					this.errorCount++;
+					// On failure only the fourth field, the error text from CompressPic, is
+					// filled.
+					this.compressWorker.ReportProgress(num2, new string[]
+					{
+						"",
+						"",
+						"",
+						text5
+					});
+				}
+				if (this.compressWorker.CancellationPending)
+				{
+					i.Cancel = true;
+					break;
+				}
+				// The check runs after an item is processed. At k = 3 cancellation is requested,
+				// item 4 is still processed, then the CancellationPending check breaks the loop.
+				// That is five items in all, indices 0 to 4.
+				if (!PubUtil.isreg)
+				{
+					if (k > 2)
+					{
+						this.compressWorker.CancelAsync();
+						MessageBox.Show("非会员仅限处理5个图片,联系客户注册成为会员");
+						frmReg frmReg = new frmReg();
+						frmReg.ShowDialog();
+					}
+				}
+			}
+		}
+		else
+		{
+			// Thread count scales with batch size: 4 by default, 6 above 2000 items, 8 above 5000.
+			int num3 = 4;
+			if (num > 2000)
+			{
+				num3 = 6;
+			}
+			if (num > 5000)
+			{
+				num3 = 8;
+			}
+			List<List<int>> list = new List<List<int>>();
+			for (int l = 0; l < num3; l++)
+			{
+				list.Add(new List<int>());
+			}
+			// Items are dealt round-robin, so index i goes to list i % num3. With 10 items and 4
+			// lists: [0,4,8], [1,5,9], [2,6], [3,7].
+			for (int m = 0; m < num; m += num3)
+			{
+				for (int n = 0; n < num3; n++)
+				{
+					if (m + n < num)
+					{
+						list[n].Add(m + n);
+					}
+				}
+			}
+			for (int l = 0; l < num3; l++)
+			{
+				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunOverwriteWork), list[l]);
+			}
+			// This loops without sleeping until pendingTasks reaches num - 1. The label is
+			// reassigned only when its text changes.
+			while (this.pendingTasks < num - 1)
+			{
+				string text6 = this.pendingTasks.ToString() + "/" + num;
+				if (this.statusLabel.Text != text6)
+				{
+					this.statusLabel.Text = text6;
+				}
+			}
+		}
+	}
+	if (this.saveMode == 2)
+	{
+		if (this.iMultithread == 0)
+		{
+			int num4 = 0;
+			ListViewItem[] array = this.items;
+			for (int k = 0; k < array.Length; k++)
+			{
+				ListViewItem listViewItem = array[k];
+				string text7 = listViewItem.SubItems[1].Text;
+				string text8 = text7;
+				string text3 = Path.GetExtension(text7).Replace(".", "").ToLower();
+				string text4 = listViewItem.SubItems[2].Text;
+				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
+				// With the suffix rule, "photo.png" becomes "photo_Jc.jpg" when compressing, or
+				// "photo_Jc.png" otherwise.
+				text8 = Path.Combine(Path.GetDirectoryName(text7), Path.GetFileNameWithoutExtension(text7) + "_Jc" + (this.isCompression ? ".jpg" : "." + text3));
+				ListViewItem[] array2 = this.items;
+				// If any row already has the suffixed name, the source extension goes into the
+				// name, so "photo.png" becomes "photo_Jc(png).jpg". This keeps a png and a jpg
+				// with the same base name from writing to one file.
+				for (int j = 0; j < array2.Length; j++)
+				{
+					ListViewItem listViewItem2 = array2[j];
+					if (listViewItem2.SubItems[0].Text == Path.GetFileNameWithoutExtension(text8))
+					{
+						string directoryName = Path.GetDirectoryName(text7);
+						string[] array3 = new string[5];
+						array3[0] = Path.GetFileNameWithoutExtension(text7);
+						array3[1] = "_Jc(";
+						array3[2] = text3;
+						array3[3] = ")";
+						array3[4] = (this.isCompression ? ".jpg" : "." + text3);
+						text8 = Path.Combine(directoryName, string.Concat(array3));
+					}
+				}
+				string text5 = this.CompressPic(text7, ref text8, this.lQuality);
+				num4++;
+				if (text5 == "")
+				{
+					FileInfo fileInfo = new FileInfo(text8);
+					
+						this.compressWorker.ReportProgress(num4, new string[]
+						{
+							Path.GetFileNameWithoutExtension(text8),
+							text8,
+							"(" + text4 + ")→" + this.ByteConversionGBMBKB(fileInfo.Length),
+							LanguageOperation.ResStr("_A017")
+						});
+					
+				}
+				else
+				{
+					this.errorCount++;
+					this.compressWorker.ReportProgress(num4, new string[]
+					{
+						"",
+						"",
+						"",
+						text5
+					});
+				}
+				if (this.compressWorker.CancellationPending)
+				{
+					i.Cancel = true;
+					break;
+				}
+				if (!PubUtil.isreg)
+				{
+					if (k > 2)
+					{
+						this.compressWorker.CancelAsync();
+						MessageBox.Show("非会员仅限处理5个图片,联系客户注册成为会员");
+						frmReg frmReg = new frmReg();
+						frmReg.ShowDialog();
+					}
+				}
+			}
+		}
+		else
+		{
+			int num3 = 4;
+			if (num > 2000)
+			{
+				num3 = 6;
+			}
+			if (num > 5000)
+			{
+				num3 = 8;
+			}
+			List<List<int>> list = new List<List<int>>();
+			for (int l = 0; l < num3; l++)
+			{
+				list.Add(new List<int>());
+			}
+			for (int m = 0; m < num; m += num3)
+			{
+				for (int n = 0; n < num3; n++)
+				{
+					if (m + n < num)
+					{
+						list[n].Add(m + n);
+					}
+				}
+			}
+			for (int l = 0; l < num3; l++)
+			{
+				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSuffixWork), list[l]);
+			}
+			while (this.pendingTasks < num - 1)
+			{
+				string text6 = this.pendingTasks.ToString() + "/" + num;
+				if (this.statusLabel.Text != text6)
+				{
+					this.statusLabel.Text = text6;
+				}
+			}
+		}
+	}
+	if (this.saveMode == 3)
+	{
+		if (this.iMultithread == 0)
+		{
+			int num2 = 0;
+			ListViewItem[] array = this.items;
+			for (int k = 0; k < array.Length; k++)
+			{
+				ListViewItem listViewItem = array[k];
+				string text = listViewItem.SubItems[1].Text;
+				string text2 = text;
+				string text3 = Path.GetExtension(text).Replace(".", "").ToLower();
+				string text4 = listViewItem.SubItems[2].Text;
+				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
+				// Folder mode keeps the base name and moves it to savePath, switching to .jpg only
+				// when compressing.
+				text2 = Path.Combine(this.savePath, Path.GetFileNameWithoutExtension(text2) + (this.isCompression ? ".jpg" : "." + text3));
+				string text5 = this.CompressPic(text, ref text2, this.lQuality);
+				num2++;
+				if (text5 == "")
+				{
+					FileInfo fileInfo = new FileInfo(text2);
+					
+						this.compressWorker.ReportProgress(num2, new string[]
+						{
+							Path.GetFileNameWithoutExtension(text2),
+							text2,
+							"(" + text4 + ")→" + this.ByteConversionGBMBKB(fileInfo.Length),
+							LanguageOperation.ResStr("_A017")
+						});
+					
+				}
+				else
+				{
+					this.errorCount++;
+					this.compressWorker.ReportProgress(num2, new string[]
+					{
+						"",
+						"",
+						"",
+						text5
+					});
+				}
+				if (this.compressWorker.CancellationPending)
+				{
+					i.Cancel = true;
+					break;
+				}
+				if (!PubUtil.isreg)
+				{
+					if (k > 2)
+					{
+						this.compressWorker.CancelAsync();
+						MessageBox.Show("非会员仅限处理5个图片,联系客户注册成为会员");
+						frmReg frmReg = new frmReg();
+						frmReg.ShowDialog();
+					}
+				}
+			}
+		}
+		else
+		{
+			int num3 = 4;
+			if (num > 2000)
+			{
+				num3 = 6;
+			}
+			if (num > 5000)
+			{
+				num3 = 8;
+			}
+			List<List<int>> list = new List<List<int>>();
+			for (int l = 0; l < num3; l++)
+			{
+				list.Add(new List<int>());
+			}
+			for (int m = 0; m < num; m += num3)
+			{
+				for (int n = 0; n < num3; n++)
+				{
+					if (m + n < num)
+					{
+						list[n].Add(m + n);
+					}
+				}
+			}
+			for (int l = 0; l < num3; l++)
+			{
+				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSaveFolderWork), list[l]);
+			}
+			while (this.pendingTasks < num - 1)
+			{
+				string text6 = this.pendingTasks.ToString() + "/" + num;
+				if (this.statusLabel.Text != text6)
+				{
+					this.statusLabel.Text = text6;
+				}
+			}
+		}
+	}
+}
+
+private void HandleCompressProgressChanged(object e, ProgressChangedEventArgs i)
+{
+	if (this.iMultithread == 0)
+	{
+		// ProgressPercentage carries the 1-based count of finished items, so subtracting 1 gives
+		// the row index. In the multithreaded path no row is updated here.
+		this.UpdateItemResult((string[])i.UserState, i.ProgressPercentage - 1);
+		this.statusLabel.Text = i.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
+		this.progressBar.Value = i.ProgressPercentage;
+		return;
+	}
+	this.statusLabel.Text = i.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
+	this.progressBar.Value = i.ProgressPercentage;
+}
+
+
+
+
+    }
+}
