@@ -40,6 +40,8 @@ namespace BatchImageEncoding {
             Mutex mutex = new Mutex(true, "JPGCompress", out flag);
             if (flag)
             {
+                Application.ThreadException += new ThreadExceptionEventHandler(OnThreadException);
+                AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
                 Application.Run(new JpgMain());
             }
             // Keeps the mutex reachable until Application.Run returns, so it is not collected
@@ -585,7 +587,7 @@ namespace BatchImageEncoding {
             {
                 // Mode 2 writes a copy beside the original with "_Jc" added before ".jpg", leaving
                 // the original untouched.
-                target = Path.GetDirectoryName(source) + @"\" + Path.GetFileNameWithoutExtension(source) + "_Jc.jpg";
+                target = Path.Combine(Path.GetDirectoryName(source), Path.GetFileNameWithoutExtension(source) + "_Jc.jpg");
                 string error = JpgMain.CompressPic(source, ref target, JpgMain.lQuality);
                 if (error != "")
                 {
@@ -600,7 +602,7 @@ namespace BatchImageEncoding {
                     string extension = Path.GetExtension(file.FullName).ToLower();
                     if ((((extension == ".jpg") || (extension == ".jpeg")) || ((extension == ".png") || (extension == ""))) || (extension == ".bmp"))
                     {
-                        sFileFullName = file.DirectoryName + @"\" + file.Name + "_Jc.jpg";
+                        sFileFullName = Path.Combine(file.DirectoryName, file.Name + "_Jc.jpg");
                         string error = JpgMain.CompressPic(file.FullName, ref sFileFullName, JpgMain.lQuality);
                         if (error != "")
                         {
@@ -616,7 +618,7 @@ namespace BatchImageEncoding {
                     string extension = Path.GetExtension(filePath).ToLower();
                     if ((((extension == ".jpg") || (extension == ".jpeg")) || ((extension == ".png") || (extension == ""))) || (extension == ".bmp"))
                     {
-                        sFileFullName = Path.GetDirectoryName(filePath) + @"\" + Path.GetFileNameWithoutExtension(filePath) + "_Jc.jpg";
+                        sFileFullName = Path.Combine(Path.GetDirectoryName(filePath), Path.GetFileNameWithoutExtension(filePath) + "_Jc.jpg");
                         string error = JpgMain.CompressPic(filePath, ref sFileFullName, JpgMain.lQuality);
                         if (error != "")
                         {

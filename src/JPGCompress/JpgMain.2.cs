@@ -101,8 +101,8 @@ private void HandleDragDrop(object e, DragEventArgs i)
 	Array array = (Array)i.Data.GetData(DataFormats.FileDrop);
 	// items is refreshed from the list before the add starts, so it reflects the rows present
 	// beforehand.
-	this.items = new ListViewItem[this.fileList.Items.Count];
-	this.fileList.Items.CopyTo(this.items, 0);
+	items = new ListViewItem[this.fileList.Items.Count];
+	this.fileList.Items.CopyTo(items, 0);
 	this.SetBusyState(true);
 	this.addFilesWorker.RunWorkerAsync(array);
 }
@@ -333,8 +333,8 @@ private void HandleAddFilesClick(object e, EventArgs i)
 	this.fileDialog.RestoreDirectory = true;
 	if (this.fileDialog.ShowDialog() == DialogResult.OK)
 	{
-		this.items = new ListViewItem[this.fileList.Items.Count];
-		this.fileList.Items.CopyTo(this.items, 0);
+		items = new ListViewItem[this.fileList.Items.Count];
+		this.fileList.Items.CopyTo(items, 0);
 		string[] fileNames = this.fileDialog.FileNames;
 		for (int j = 0; j < fileNames.Length; j++)
 		{
@@ -363,7 +363,7 @@ private void RemoveSelectedItems(object e, EventArgs i)
 	if (this.fileList.Items.Count == this.fileList.SelectedItems.Count)
 	{
 		this.fileList.Items.Clear();
-		this.items = null;
+		items = null;
 	}
 	else
 	{
@@ -409,7 +409,7 @@ private void HandleShowPropertiesClick(object e, EventArgs i)
 
 private void HandleSearchDoWork(object e, DoWorkEventArgs i)
 {
-	this.whichWorkback = this.scanWorker;
+	whichWorkback = this.scanWorker;
 	this.outputSplitButton.Visible = true;
 	this.statusLabel.Text = LanguageOperation.ResStr("_A016");
 	this.BeginSearch(JpgMain.findDir, JpgMain.findfile);
@@ -429,7 +429,7 @@ private void HandleSearchProgressChanged(object e, ProgressChangedEventArgs i)
 private void HandleSearchCompleted(object e, RunWorkerCompletedEventArgs i)
 {
 	this.scrollOffset = 0;
-	this.whichWorkback = null;
+	whichWorkback = null;
 	this.outputSplitButton.Visible = false;
 	this.SetBusyState(false);
 	if (this.fileList.Items.Count > 0)
@@ -442,7 +442,7 @@ private void HandleSearchCompleted(object e, RunWorkerCompletedEventArgs i)
 private void HandleAddFilesDoWork(object e, DoWorkEventArgs i)
 {
 	Array array = (Array)i.Argument;
-	this.whichWorkback = this.addFilesWorker;
+	whichWorkback = this.addFilesWorker;
 	foreach (string text in array)
 	{
 		FileInfo fileInfo = new FileInfo(text);
@@ -465,7 +465,7 @@ private void HandleAddFilesProgressChanged(object e, ProgressChangedEventArgs i)
 
 private void HandleAddFilesCompleted(object e, RunWorkerCompletedEventArgs i)
 {
-	this.whichWorkback = null;
+	whichWorkback = null;
 	if (this.fileList.Items.Count > 0)
 	{
 		this.fileList.HeaderStyle = ColumnHeaderStyle.Nonclickable;
@@ -473,21 +473,21 @@ private void HandleAddFilesCompleted(object e, RunWorkerCompletedEventArgs i)
 	this.statusLabel.Text = this.fileList.Items.Count.ToString();
 	// Above 49 rows the compress step uses the thread-pool path. 49 files run in one loop and 50
 	// run split across threads.
-	this.iMultithread = ((this.fileList.Items.Count <= 49) ? 0 : 1);
+	iMultithread = ((this.fileList.Items.Count <= 49) ? 0 : 1);
 	this.SetBusyState(false);
 }
 
 private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 {
 	// The worker threads advance pendingTasks, so it must start at zero for each run.
-	this.pendingTasks = 0;
-	int num = this.items.Length;
-	if (this.saveMode == 1)
+	pendingTasks = 0;
+	int num = items.Length;
+	if (saveMode == 1)
 	{
-		if (this.iMultithread == 0)
+		if (iMultithread == 0)
 		{
 			int num2 = 0;
-			ListViewItem[] array = this.items;
+			ListViewItem[] array = items;
 			for (int k = 0; k < array.Length; k++)
 			{
 				ListViewItem listViewItem = array[k];
@@ -500,15 +500,15 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
 				// CompressPic takes the target by ref, so the path read for the size and report
 				// below is whatever it leaves there.
-				text2 = (this.isCompression ? Path.ChangeExtension(text2, ".jpg") : text2);
-				string text5 = this.CompressPic(text, ref text2, this.lQuality);
+				text2 = (isCompression ? Path.ChangeExtension(text2, ".jpg") : text2);
+				string text5 = CompressPic(text, ref text2, lQuality);
 				num2++;
 				if (text5 == "")
 				{
 					// A non-jpg source is deleted only after a successful conversion, since the
 					// output has a different name. If the delete fails, the original is kept and
 					// the result still counts as success.
-					if (text3 != "jpg" && this.isCompression)
+					if (text3 != "jpg" && isCompression)
 					{
 						try
 						{
@@ -533,7 +533,7 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				}
 				else
 				{
-					this.errorCount++;
+					errorCount++;
 					// On failure only the fourth field, the error text from CompressPic, is
 					// filled.
 					this.compressWorker.ReportProgress(num2, new string[]
@@ -599,9 +599,9 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 			}
 			// This loops without sleeping until pendingTasks reaches num - 1. The label is
 			// reassigned only when its text changes.
-			while (this.pendingTasks < num - 1)
+			while (pendingTasks < num - 1)
 			{
-				string text6 = this.pendingTasks.ToString() + "/" + num;
+				string text6 = pendingTasks.ToString() + "/" + num;
 				if (this.statusLabel.Text != text6)
 				{
 					this.statusLabel.Text = text6;
@@ -609,12 +609,12 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 			}
 		}
 	}
-	if (this.saveMode == 2)
+	if (saveMode == 2)
 	{
-		if (this.iMultithread == 0)
+		if (iMultithread == 0)
 		{
 			int num4 = 0;
-			ListViewItem[] array = this.items;
+			ListViewItem[] array = items;
 			for (int k = 0; k < array.Length; k++)
 			{
 				ListViewItem listViewItem = array[k];
@@ -625,8 +625,8 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
 				// With the suffix rule, "photo.png" becomes "photo_Jc.jpg" when compressing, or
 				// "photo_Jc.png" otherwise.
-				text8 = Path.Combine(Path.GetDirectoryName(text7), Path.GetFileNameWithoutExtension(text7) + "_Jc" + (this.isCompression ? ".jpg" : "." + text3));
-				ListViewItem[] array2 = this.items;
+				text8 = Path.Combine(Path.GetDirectoryName(text7), Path.GetFileNameWithoutExtension(text7) + "_Jc" + (isCompression ? ".jpg" : "." + text3));
+				ListViewItem[] array2 = items;
 				// If any row already has the suffixed name, the source extension goes into the
 				// name, so "photo.png" becomes "photo_Jc(png).jpg". This keeps a png and a jpg
 				// with the same base name from writing to one file.
@@ -641,11 +641,11 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 						array3[1] = "_Jc(";
 						array3[2] = text3;
 						array3[3] = ")";
-						array3[4] = (this.isCompression ? ".jpg" : "." + text3);
+						array3[4] = (isCompression ? ".jpg" : "." + text3);
 						text8 = Path.Combine(directoryName, string.Concat(array3));
 					}
 				}
-				string text5 = this.CompressPic(text7, ref text8, this.lQuality);
+				string text5 = CompressPic(text7, ref text8, lQuality);
 				num4++;
 				if (text5 == "")
 				{
@@ -662,7 +662,7 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				}
 				else
 				{
-					this.errorCount++;
+					errorCount++;
 					this.compressWorker.ReportProgress(num4, new string[]
 					{
 						"",
@@ -718,9 +718,9 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 			{
 				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSuffixWork), list[l]);
 			}
-			while (this.pendingTasks < num - 1)
+			while (pendingTasks < num - 1)
 			{
-				string text6 = this.pendingTasks.ToString() + "/" + num;
+				string text6 = pendingTasks.ToString() + "/" + num;
 				if (this.statusLabel.Text != text6)
 				{
 					this.statusLabel.Text = text6;
@@ -728,12 +728,12 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 			}
 		}
 	}
-	if (this.saveMode == 3)
+	if (saveMode == 3)
 	{
-		if (this.iMultithread == 0)
+		if (iMultithread == 0)
 		{
 			int num2 = 0;
-			ListViewItem[] array = this.items;
+			ListViewItem[] array = items;
 			for (int k = 0; k < array.Length; k++)
 			{
 				ListViewItem listViewItem = array[k];
@@ -744,8 +744,8 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
 				// Folder mode keeps the base name and moves it to savePath, switching to .jpg only
 				// when compressing.
-				text2 = Path.Combine(this.savePath, Path.GetFileNameWithoutExtension(text2) + (this.isCompression ? ".jpg" : "." + text3));
-				string text5 = this.CompressPic(text, ref text2, this.lQuality);
+				text2 = Path.Combine(savePath, Path.GetFileNameWithoutExtension(text2) + (isCompression ? ".jpg" : "." + text3));
+				string text5 = CompressPic(text, ref text2, lQuality);
 				num2++;
 				if (text5 == "")
 				{
@@ -762,7 +762,7 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				}
 				else
 				{
-					this.errorCount++;
+					errorCount++;
 					this.compressWorker.ReportProgress(num2, new string[]
 					{
 						"",
@@ -818,9 +818,9 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 			{
 				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSaveFolderWork), list[l]);
 			}
-			while (this.pendingTasks < num - 1)
+			while (pendingTasks < num - 1)
 			{
-				string text6 = this.pendingTasks.ToString() + "/" + num;
+				string text6 = pendingTasks.ToString() + "/" + num;
 				if (this.statusLabel.Text != text6)
 				{
 					this.statusLabel.Text = text6;
@@ -832,11 +832,11 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 
 private void HandleCompressProgressChanged(object e, ProgressChangedEventArgs i)
 {
-	if (this.iMultithread == 0)
+	if (iMultithread == 0)
 	{
 		// ProgressPercentage carries the 1-based count of finished items, so subtracting 1 gives
 		// the row index. In the multithreaded path no row is updated here.
-		this.UpdateItemResult((string[])i.UserState, i.ProgressPercentage - 1);
+		this.UpdateItemSafe((string[])i.UserState, i.ProgressPercentage - 1);
 		this.statusLabel.Text = i.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
 		this.progressBar.Value = i.ProgressPercentage;
 		return;

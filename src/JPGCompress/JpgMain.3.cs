@@ -55,7 +55,7 @@ namespace JPGCompress
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Restore the idle state and show the list count. Failures are summed in errorCount.
-            imageBox.BackgroundImage = global::Properties.Resources.StartIcon();
+            imageBox.BackgroundImage = Properties.Resources.StartIcon();
             SetBusyState(false);
             progressBar.Visible = false;
             statusLabel.Text = fileList.Items.Count.ToString();
@@ -457,7 +457,7 @@ namespace JPGCompress
                     {
                         foreach (PropertyItem propertyItem in propertyItems)
                         {
-                            tmp_Pic.SetPropertyItem(propertyItem);
+                            try { tmp_Pic.SetPropertyItem(propertyItem); } catch (NotSupportedException) { }
                         }
                     }
                     //保存图像
@@ -524,7 +524,7 @@ namespace JPGCompress
                     {
                         foreach (PropertyItem propertyItem in propertyItems)
                         {
-                            _image.SetPropertyItem(propertyItem);
+                            try { _image.SetPropertyItem(propertyItem); } catch (NotSupportedException) { }
                         }
                     }
                     //选择格式                   
@@ -889,6 +889,10 @@ namespace JPGCompress
             else
             {
                 fileList.Items.Add(item);
+                if (fileList.Items.Count == 1)
+                {
+                    firstImagePath = item.SubItems[1].Text;
+                }
             }
         }
         private delegate void PathIndexHandler(string[] values, int index);

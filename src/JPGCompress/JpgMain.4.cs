@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using dalmelin;
 using Timer = System.Windows.Forms.Timer;
 
 namespace JPGCompress

@@ -10,8 +10,6 @@ namespace JPGCompress
 {
     public partial class JpgMain : Form
     {
-        private delegate void AddItemDelegate(ListViewItem ltItem);
-
         #region 自定义滚动条
         /// <summary>
         /// Sequential layout keeps the fields in Win32 order, and cbSize must hold the struct's
@@ -28,7 +26,6 @@ namespace JPGCompress
             public int nPos;
             public int nTrackPos;
         }
-        private delegate void NoArgHandler();
         public delegate void ShowDatatableDelegate(int s);
 
         #endregion
@@ -82,7 +79,7 @@ namespace JPGCompress
                 SetBusyState(true);
                 string[] path = { fbd.SelectedPath };
                 Array array = path;
-                Fgew8kudao.RunWorkerAsync(array); //开始执行后台操作
+                addFilesWorker.RunWorkerAsync(array); //开始执行后台操作
             }
         }
 
@@ -116,7 +113,7 @@ namespace JPGCompress
             items = new ListViewItem[fileList.Items.Count];
             fileList.Items.CopyTo(items, 0);
             SetBusyState(true);
-            Fgew8kudao.RunWorkerAsync(array);//开始执行后台操作
+            addFilesWorker.RunWorkerAsync(array);//开始执行后台操作
         }
         //判断是否我们支持的图形文件
         public static bool IsMatched(string suffix)
@@ -157,8 +154,6 @@ namespace JPGCompress
             }
             statusLabel.Text = fileList.Items.Count.ToString();
         }
-
-        private delegate void PathIndexHandler(string[] State, int index);
 
 
         private void OnKeepExifChanged(object e, EventArgs i)
@@ -206,7 +201,7 @@ namespace JPGCompress
                 fileList.EndUpdate();
             }
 
-            EnableButtom();
+            RefreshListStatus();
             //假如清除完后fileList.Items.Count等于0，则显示找不到文件的提示
             if (fileList.Items.Count == 0)
             {
@@ -242,7 +237,7 @@ namespace JPGCompress
                 fileList.EndUpdate();
             }
 
-            EnableButtom();
+            RefreshListStatus();
             //假如清除完后fileList.Items.Count等于0，则显示找不到文件的提示
             if (fileList.Items.Count == 0)
             {

@@ -86,7 +86,7 @@ namespace JPGCompress
         private ToolStripMenuItem contextMenuItem3;
         private ToolStripMenuItem contextMenuItem4;
         private ToolStripMenuItem contextMenuItem5;
-        private System.ComponentModel.BackgroundWorker auxWorker;
+        private System.ComponentModel.BackgroundWorker addFilesWorker;
         private ToolStripMenuItem contextMenuItem6;
         private ToolStripSeparator contextSeparator3;
         private System.Windows.Forms.OpenFileDialog fileDialog;
@@ -220,7 +220,7 @@ namespace JPGCompress
             string appUrl = "http://updates.example/soft/" + AppId + "/{0}";
             // The update check runs synchronously in the constructor, before any control exists,
             // so form creation waits for it to return.
-            bool UpdateStatus = Updater.CheckUpdateSimple(appUrl, "update_c.xml");
+            IsHaveUpdate = Updater.CheckUpdateSimple(appUrl, "update_c.xml");
             this.scrollPosition = new Point(0, 0);
             this.isDragging = false;
             this.scrollOffset = 0;
@@ -588,7 +588,7 @@ namespace JPGCompress
                 // count is reset for the new run.
                 items = new ListViewItem[this.fileList.Items.Count];
                 this.fileList.Items.CopyTo(items, 0);
-                this.imageBox.BackgroundImage = (Image)global::Properties.Resources.PauseIcon();
+                this.imageBox.BackgroundImage = (Image)Properties.Resources.PauseIcon();
 
                 this.SetBusyState(true);
                 // The progress bar is only prepared when iMultithread is 0.
@@ -639,7 +639,7 @@ namespace JPGCompress
             if (box == this.imageBox)
             {
                 
-                box.BackgroundImage = (Image) global::Properties.Resources.StartHoverIcon();
+                box.BackgroundImage = (Image) Properties.Resources.StartHoverIcon();
             }
             else
             {
@@ -667,7 +667,7 @@ namespace JPGCompress
             if (box == this.imageBox)
             {
                 
-                box.BackgroundImage = (Image) global::Properties.Resources.StartIcon();
+                box.BackgroundImage = (Image) Properties.Resources.StartIcon();
             }
             else
             {

@@ -357,7 +357,6 @@ namespace JPGCompress
             // toolTip1
             // 
             this.toolTip1.AutoPopDelay = 5000;
-            this.toolTip1.BackColor = System.Drawing.Color.Transparent;
             this.toolTip1.InitialDelay = 100;
             this.toolTip1.ReshowDelay = 100;
             // 

@@ -240,6 +240,21 @@ namespace JPGCompress.Properties {
             return ((System.Drawing.Bitmap)(obj));
         }
 
+        internal static System.Drawing.Bitmap PauseIcon() {
+            object obj = ResourceStore.GetObject("PauseIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+
+        internal static System.Drawing.Bitmap StartHoverIcon() {
+            object obj = ResourceStore.GetObject("StartHoverIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+
+        internal static System.Drawing.Bitmap StartIcon() {
+            object obj = ResourceStore.GetObject("StartIcon", resourceCulture);
+            return ((System.Drawing.Bitmap)(obj));
+        }
+
         internal static System.Drawing.Bitmap GetPreviewImage() {
             object obj = ResourceStore.GetObject("Preview", resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
