@@ -177,6 +177,7 @@ private void HandleLanguageMenuClick(object e, EventArgs i)
 	// Column headers and the context menu are not in Controls, so their texts are set separately
 	// after the language change.
 	LanguageOperation.ChangeLanguage(this, base.Controls);
+	this.ApplyLocalizedTexts();
 	this.nameColumn.Text = LanguageOperation.ResStr("_A035");
 	this.pathColumn.Text = LanguageOperation.ResStr("_A036");
 	this.sizeColumn.Text = LanguageOperation.ResStr("_A058");

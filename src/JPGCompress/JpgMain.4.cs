@@ -315,12 +315,14 @@ namespace JPGCompress
                 hintLabel14.Visible = true;
                 hintLabel14.Text = LanguageOperation.ResStr("_A075");
                 configIni.IniWriteValue("Save", "saveMode", "1", "utf-8");
+                saveMode = 1;
             }
             else
             {
                 if (source == saveMode2Radio && source.Checked)
                 {
                     configIni.IniWriteValue("Save", "saveMode", "2", "utf-8");
+                    saveMode = 2;
                     savePathGroup.Height = 86;
                     savePathBox.Visible = false;
                     savePathButton.Visible = false;
@@ -332,6 +334,7 @@ namespace JPGCompress
                     if (source == saveMode3Radio && source.Checked)
                     {
                         configIni.IniWriteValue("Save", "saveMode", "3", "utf-8");
+                        saveMode = 3;
                         savePathGroup.Height = 90;
                         savePathBox.Visible = true;
                         savePathButton.Visible = true;
@@ -345,6 +348,7 @@ namespace JPGCompress
                         {
                             this.savePathBox.Text = dialog.SelectedPath;
                             configIni.IniWriteValue("Save", "SaveAsPath", dialog.SelectedPath, "utf-8");
+                            savePath = dialog.SelectedPath;
                         }
                         dialog.Dispose();
                     }

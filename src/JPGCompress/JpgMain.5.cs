@@ -61,11 +61,13 @@ namespace JPGCompress
         private void OnMarginsTbChanged(object e, EventArgs i)
         {
             configIni.IniWriteValue("chkWatermark", "TB_Margins", tbMarginsNumeric.Value.ToString(), "utf-8");
+            watermar_TB_Margins = (int)tbMarginsNumeric.Value;
         }
 
         private void OnMarginsLrChanged(object e, EventArgs i)
         {
             configIni.IniWriteValue("chkWatermark", "LR_Margins", lrMarginsNumeric.Value.ToString(), "utf-8");
+            watermar_LR_Margins = (int)lrMarginsNumeric.Value;
         }
 
         private void OnBrowseFolderClick(object e, EventArgs i)
@@ -159,6 +161,7 @@ namespace JPGCompress
         private void OnKeepExifChanged(object e, EventArgs i)
         {
             configIni.IniWriteValue("keepExif", "keepExif", keepExifCheck.Checked.ToString(), "utf-8");
+            keepExif = keepExifCheck.Checked;
         }
 
         private void OnResizeWidthChanged(object e, EventArgs i)
@@ -176,6 +179,7 @@ namespace JPGCompress
         private void OnResizePercentageChanged(object e, EventArgs i)
         {
             configIni.IniWriteValue("chkResize", "resizePercentage", resizePercentBox.Text.ToString(), "utf-8");
+            int.TryParse(resizePercentBox.Text.Trim(), out resizePercentage);
         }
 
         private void OnRemoveSelectedClick(object e, EventArgs i)
