@@ -35,19 +35,19 @@ namespace JPGCompress
         public int Minimum
         {
             get { return minimum; }
-            set { minimum = value; Value = this.value; Invalidate(); }
+            set { if (minimum != value) { minimum = value; Value = this.value; Invalidate(); } }
         }
 
         public int Maximum
         {
             get { return maximum; }
-            set { maximum = value; Value = this.value; Invalidate(); }
+            set { if (maximum != value) { maximum = value; Value = this.value; Invalidate(); } }
         }
 
         public int LargeChange
         {
             get { return largeChange; }
-            set { largeChange = Math.Max(1, value); Value = this.value; Invalidate(); }
+            set { if (largeChange != Math.Max(1, value)) { largeChange = Math.Max(1, value); Value = this.value; Invalidate(); } }
         }
 
         public int SmallChange
