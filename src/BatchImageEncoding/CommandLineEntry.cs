@@ -367,8 +367,9 @@ namespace BatchImageEncoding {
                 else
                 {
                     // Only save mode 3 writes to a separate folder, so it is the only mode that
-                    // needs the target created before processing.
-                    if ((JpgMain.saveMode == 3) && !Directory.Exists(targetPath))
+                    // needs the target created before processing. With -f the target is the output
+                    // file itself, not a folder.
+                    if (((JpgMain.saveMode == 3) && (pathOption != "-f")) && !Directory.Exists(targetPath))
                     {
                         try
                         {
@@ -602,7 +603,7 @@ namespace BatchImageEncoding {
                     string extension = Path.GetExtension(file.FullName).ToLower();
                     if ((((extension == ".jpg") || (extension == ".jpeg")) || ((extension == ".png") || (extension == ""))) || (extension == ".bmp"))
                     {
-                        sFileFullName = Path.Combine(file.DirectoryName, file.Name + "_Jc.jpg");
+                        sFileFullName = Path.Combine(file.DirectoryName, Path.GetFileNameWithoutExtension(file.Name) + "_Jc.jpg");
                         string error = JpgMain.CompressPic(file.FullName, ref sFileFullName, JpgMain.lQuality);
                         if (error != "")
                         {

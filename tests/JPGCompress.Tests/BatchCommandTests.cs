@@ -110,6 +110,27 @@ namespace JPGCompress.Tests
         }
 
         [Fact]
+        public void FolderInMode2WritesNameJcBeside()
+        {
+            string source = Path.Combine(dir, "in");
+            Directory.CreateDirectory(source);
+            File.Move(MakeImage("p.jpg", 30, 20, ImageFormat.Jpeg), Path.Combine(source, "p.jpg"));
+            Run("zh_CN.UTF-8", "-m", "2", "-q", "4", "-d", source);
+            Assert.Equal(new[] { "p.jpg", "p_Jc.jpg" }, Directory.GetFiles(source).Select(Path.GetFileName).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void FileInMode3WritesTheTargetFile()
+        {
+            string source = MakeImage("s.png", 30, 20, ImageFormat.Png);
+            string target = Path.Combine(dir, "target.jpg");
+            Run("zh_CN.UTF-8", "-m", "3", "-q", "4", "-f", source, target);
+            Assert.True(File.Exists(target));
+            byte[] bytes = File.ReadAllBytes(target);
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, new[] { bytes[0], bytes[1] });
+        }
+
+        [Fact]
         public void ResizeCropAndWatermarkShapeTheOutput()
         {
             string source = MakeImage("r.png", 100, 80, ImageFormat.Png);
