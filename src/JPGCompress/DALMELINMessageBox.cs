@@ -77,11 +77,12 @@ namespace JPGCompress
 			this.textBox1.Text = DALMELINMessageBox.MsgString;
 			// The text width starts at 270 and grows to fit the widest line, up to 420.
 			int num = 270;
-			int num2 = this.textBox1.Lines.Length;
+			string[] lines = this.textBox1.Lines;
+			int num2 = lines.Length;
 			int num3 = 0;
 			for (int i = 0; i < num2; i++)
 			{
-				int width = (int)this.textBox1.CreateGraphics().MeasureString(this.textBox1.Lines[i], this.textBox1.Font).Width;
+				int width = (int)this.textBox1.CreateGraphics().MeasureString(lines[i], this.textBox1.Font).Width;
 				// A line wider than 420 is capped at 420 and counts one extra wrapped row. A line
 				// wider than 840 counts three extra rows, because both tests match.
 				if (width > 270 && width < 420 && width > num)

@@ -39,7 +39,7 @@ namespace JPGCompress
         {
             if (!Directory.Exists(textBox1.Text.Trim()))
             {
-                DALMELINMessageBox.Show(LanguageOperation.ResStr("_A018"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DALMELINMessageBox.Show(LanguageOperation.ResStr("_A079"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             JpgMain.findDir = textBox1.Text.Trim();

@@ -199,6 +199,7 @@ private void HandleFindClick(object e, EventArgs i)
 			if (DALMELINMessageBox.Show(LanguageOperation.ResStr("_A013"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
 			{
 				this.fileList.Items.Clear();
+				items = null;
 				this.SetBusyState(true);
 				this.scanWorker.RunWorkerAsync();
 			}
@@ -217,6 +218,8 @@ private void HandleOpenFolderClick(object e, EventArgs i)
 	folderBrowserDialog.Description = LanguageOperation.ResStr("_A014");
 	if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
 	{
+		items = new ListViewItem[this.fileList.Items.Count];
+		this.fileList.Items.CopyTo(items, 0);
 		this.SetBusyState(true);
 		string[] array2;
 		// The folder is wrapped in a one-element array so it takes the same path as dropped items,
@@ -413,6 +416,15 @@ private void HandleSearchDoWork(object e, DoWorkEventArgs i)
 	whichWorkback = this.scanWorker;
 	this.outputSplitButton.Visible = true;
 	this.statusLabel.Text = LanguageOperation.ResStr("_A016");
+	// Mode 1 lists only the folder's own files; mode 2 walks its subfolders too.
+	if (JpgMain.findMode == 1)
+	{
+		foreach (string file in Directory.GetFiles(JpgMain.findDir, JpgMain.findfile))
+		{
+			this.AddImageFile(file);
+		}
+		return;
+	}
 	this.BeginSearch(JpgMain.findDir, JpgMain.findfile);
 }
 

@@ -78,6 +78,8 @@ namespace JPGCompress
             {
                 // The busy state is set before the worker starts. The worker's argument is always
                 // an Array of strings, here holding just the chosen folder.
+                items = new ListViewItem[fileList.Items.Count];
+                fileList.Items.CopyTo(items, 0);
                 SetBusyState(true);
                 string[] path = { fbd.SelectedPath };
                 Array array = path;

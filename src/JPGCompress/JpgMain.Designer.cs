@@ -1154,7 +1154,7 @@ namespace JPGCompress
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "图片批量处理";
             this.Click += new System.EventHandler(this.jpgmain_Click);
-            this.Load += new System.EventHandler(this.OnStartUpdateCheck);
+            this.Shown += new System.EventHandler(this.OnStartUpdateCheck);
             this.Paint += new PaintEventHandler(this.DrawFormBorder);
             this.listContextMenu.ResumeLayout(false);
             this.toolbarPanel.ResumeLayout(false);

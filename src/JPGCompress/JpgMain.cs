@@ -377,6 +377,7 @@ namespace JPGCompress
             if (this.ValidateSettings())
             {
                 saveMode = int.Parse(this.configIni.IniReadValue("Save", "saveMode", "", "utf-8", 2));
+                savePath = this.configIni.IniReadValue("Save", "SaveAsPath", "", "utf-8", 0x3e8);
                 if (saveMode == 1)
                 {
                     this.saveMode1Radio.Checked = true;
@@ -394,7 +395,6 @@ namespace JPGCompress
                     this.savePathBox.Visible = true;
                     this.savePathButton.Visible = true;
                 }
-                savePath = this.configIni.IniReadValue("Save", "SaveAsPath", "", "utf-8", 0x3e8);
                 isCompression = bool.Parse(this.configIni.IniReadValue("compress", "chkCompress", "", "utf-8", 20));
                 this.compressCheck.Checked = isCompression;
                 this.compressPanel.Enabled = isCompression;
@@ -457,11 +457,11 @@ namespace JPGCompress
                 // percentage resizing.
                 if (modelResize == "cus")
                 {
-                    this.customSizeRadio.Checked = true;
                     // NumericUpDown.Value throws ArgumentOutOfRangeException when the stored size
                     // is outside the box's Minimum/Maximum.
                     this.resizeHeightBox.Value = resizeHeight;
                     this.resizeWidthBox.Value = resizeWidth;
+                    this.customSizeRadio.Checked = true;
                 }
                 else
                 {

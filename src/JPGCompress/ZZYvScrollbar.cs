@@ -28,6 +28,8 @@ namespace JPGCompress
         public ZZYvScrollbar()
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+            // Clicks leave the focus with the list, which the mouse wheel scrolls.
+            SetStyle(ControlStyles.Selectable, false);
             BackColor = Color.FromArgb(240, 240, 240);
             Size = new Size(17, 100);
         }

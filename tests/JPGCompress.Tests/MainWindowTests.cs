@@ -12,7 +12,7 @@ using Xunit;
 namespace JPGCompress.Tests
 {
     /// <summary>
-    /// The main window through its own controls and workers. It is shown without its Load handler,
+    /// The main window through its own controls and workers. It is shown without its Shown handler,
     /// which runs the trial dialogs and the settings load.
     /// </summary>
     public class MainWindowTests : IDisposable
@@ -46,7 +46,7 @@ namespace JPGCompress.Tests
             // Progress and completion of the workers come back through the UI thread's context.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             JpgMain window = new JpgMain();
-            window.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), window, typeof(JpgMain).GetMethod("OnStartUpdateCheck", Private));
+            window.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), window, typeof(JpgMain).GetMethod("OnStartUpdateCheck", Private));
             window.Show();
             return window;
         }
@@ -69,6 +69,26 @@ namespace JPGCompress.Tests
         {
             DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { folder }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
             RunAndWait(window, "addFilesWorker", () => typeof(Control).GetMethod("OnDragDrop", Private).Invoke(Find<ListView>(window, "fileList"), new object[] { drop }));
+        }
+
+        /// <summary>Runs the action while a timer hands each dialog the window opens to answer.</summary>
+        private static void Answering(JpgMain window, Action<Form> answer, Action action)
+        {
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+            {
+                timer.Interval = 200;
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != window && f.Visible).ToList().ForEach(answer);
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>Picks the folder in an open folder dialog (under Mono a form that holds the dialog).</summary>
+        private static void ChooseFolder(Form form, string folder)
+        {
+            FieldInfo owner = form.GetType().GetFields(Private).First(f => typeof(CommonDialog).IsAssignableFrom(f.FieldType));
+            ((FolderBrowserDialog)owner.GetValue(form)).SelectedPath = folder;
+            form.DialogResult = DialogResult.OK;
         }
 
         private string MakeImage(string name, ImageFormat format, int size = 40)
@@ -102,6 +122,53 @@ namespace JPGCompress.Tests
                     Assert.Equal(length / 1024 + " KB", item.SubItems[2].Text);
                 }
                 Assert.Equal(ColumnHeaderStyle.Nonclickable, list.HeaderStyle);
+            }
+        }
+
+        [Fact]
+        public void AddingTheSameFolderTwiceListsEachFileOnce()
+        {
+            MakeImage("a.png", ImageFormat.Png);
+            MakeImage(Path.Combine("sub", "b.jpg"), ImageFormat.Jpeg);
+            using (JpgMain window = Open())
+            {
+                // Once from the toolbar, once from the list menu.
+                ToolStripItem menuItem = Find<ListView>(window, "fileList").ContextMenuStrip.Items["cMenuAddF"];
+                foreach (Action add in new Action[] { Find<Button>(window, "actionButton3").PerformClick, menuItem.PerformClick })
+                {
+                    RunAndWait(window, "addFilesWorker", () => Answering(window, f => ChooseFolder(f, dir), add));
+                }
+                Assert.Equal(2, Find<ListView>(window, "fileList").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void FindInThisFolderOnlyListsTheTopFolderMatchesAfterAnEarlierList()
+        {
+            string top = MakeImage("a2.png", ImageFormat.Png);
+            MakeImage(Path.Combine("sub", "c.png"), ImageFormat.Png);
+            MakeImage("d.jpg", ImageFormat.Jpeg);
+            using (JpgMain window = Open())
+            {
+                // The second drop takes the rows of the first into the snapshot of the list.
+                AddFolder(window, dir);
+                AddFolder(window, Path.Combine(dir, "sub"));
+                RunAndWait(window, "scanWorker", () => Answering(window, f =>
+                {
+                    if (f is Find)
+                    {
+                        Find<TextBox>(f, "textBox1").Text = dir;
+                        Find<TextBox>(f, "textBox2").Text = "*.png";
+                        Find<RadioButton>(f, "radioButton1").Checked = true;
+                        Find<Button>(f, "button2").PerformClick();
+                    }
+                    else
+                    {
+                        // The question whether to clear the list first.
+                        f.DialogResult = DialogResult.OK;
+                    }
+                }, Find<Button>(window, "actionButton4").PerformClick));
+                Assert.Equal(new[] { top }, Find<ListView>(window, "fileList").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             }
         }
 
@@ -165,7 +232,7 @@ namespace JPGCompress.Tests
             {
                 // A complete settings file, with a watermark image so that the load runs to its end.
                 string mark = MakeImage("mark.png", ImageFormat.Png);
-                File.WriteAllText(config, "[Save]\nsaveMode=2\nSaveAsPath=\n[compress]\nchkCompress=true\nlQuality=60\n[chkResize]\nisResize=false\nchkResize=per\nresizePercentage=0\nresizeWidth=0\nresizeHeight=0\n[keepExif]\nkeepExif=True\n[Clip]\nchkClip=false\nclipTop=0\nclipBottom=0\nclipLeft=0\nclipRight=0\n[chkWatermark]\nisWatermark=false\nwatermarkLocation=0\nTB_Margins=10\nLR_Margins=10\ntxtOpacity=50\ntxtImagePath=" + mark + "\n");
+                File.WriteAllText(config, "[Save]\nsaveMode=3\nSaveAsPath=" + dir + "\n[compress]\nchkCompress=true\nlQuality=60\n[chkResize]\nisResize=true\nchkResize=cus\nresizePercentage=0\nresizeWidth=500\nresizeHeight=300\n[keepExif]\nkeepExif=True\n[Clip]\nchkClip=false\nclipTop=0\nclipBottom=0\nclipLeft=0\nclipRight=0\n[chkWatermark]\nisWatermark=false\nwatermarkLocation=0\nTB_Margins=10\nLR_Margins=10\ntxtOpacity=50\ntxtImagePath=" + mark + "\n");
                 using (JpgMain window = Open())
                 {
                     Find<TrackBar>(window, "qualityTrackBar").Value = 7;
@@ -174,14 +241,24 @@ namespace JPGCompress.Tests
                 using (JpgMain window = Open())
                 {
                     Assert.Equal(4, Find<TrackBar>(window, "qualityTrackBar").Value);
-                    typeof(JpgMain).GetMethod("LoadSettings", Private).Invoke(window, null);
+                    // The save folder is known, so no folder dialog may open; one that does is closed.
+                    bool dialog = false;
+                    Answering(window, f => { dialog = true; f.Close(); }, () => typeof(JpgMain).GetMethod("LoadSettings", Private).Invoke(window, null));
+                    Assert.False(dialog);
                     Assert.Equal(7, Find<TrackBar>(window, "qualityTrackBar").Value);
                     Assert.Equal("84%", Find<Label>(window, "qualityLabel").Text);
                     Assert.Equal(10, Find<NumericUpDown>(window, "tbMarginsNumeric").Value);
+                    Assert.Equal(dir, Find<TextBox>(window, "savePathBox").Text);
+                    Assert.Equal(new[] { 500, 300 }, new[] { JpgMain.resizeWidth, JpgMain.resizeHeight });
                 }
+                Assert.Equal("500", new INIHelper(config).IniReadValue("chkResize", "resizeWidth", "", "utf-8", 10));
             }
             finally
             {
+                JpgMain.saveMode = 2;
+                JpgMain.savePath = "";
+                JpgMain.isResize = false;
+                JpgMain.resizeWidth = JpgMain.resizeHeight = 0;
                 if (saved == null)
                     File.Delete(config);
                 else
