@@ -76,10 +76,10 @@ namespace JPGCompress
             fbd.Description = LanguageOperation.ResStr("_A014");
             if (fbd.ShowDialog() == DialogResult.OK)
             {
-                // The busy state is set before the worker starts. The worker's argument is always
-                // an Array of strings, here holding just the chosen folder.
                 items = new ListViewItem[fileList.Items.Count];
                 fileList.Items.CopyTo(items, 0);
+                // The busy state is set before the worker starts. The worker's argument is always
+                // an Array of strings, here holding just the chosen folder.
                 SetBusyState(true);
                 string[] path = { fbd.SelectedPath };
                 Array array = path;
