@@ -74,16 +74,16 @@ namespace JPGCompress
 				Control c = sender as Control;
 				if (c == panelTitle)
 				{
-					// The panel sits at (1,1) in the form, so the window lands one pixel off from
-					// where it was grabbed.
-					_coord = new Point(-e.X, -e.Y);
+					// The panel sits at (1,1) in the form, so its location is taken off as well.
+					_coord = new Point(-e.X - c.Location.X, -e.Y - c.Location.Y);
 				}
 				else if (c == labTitle)
 				{
 					// labTitle sits inside panelTitle, so its MouseEventArgs are relative to the
-					// label; subtracting the label's location turns them into panel coordinates.
-					// Example: label at (7,6), click at (10,5) gives an offset of (-17,-11).
-					_coord = new Point(-e.X - c.Location.X, -e.Y - c.Location.Y);
+					// label; subtracting the label's and the panel's locations turns them into form
+					// coordinates. Example: label at (7,6), click at (10,5) gives an offset of
+					// (-18,-12).
+					_coord = new Point(-e.X - c.Location.X - panelTitle.Location.X, -e.Y - c.Location.Y - panelTitle.Location.Y);
 				}
 				canMove = true;
 			}

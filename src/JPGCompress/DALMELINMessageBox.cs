@@ -247,8 +247,10 @@ namespace JPGCompress
 			DALMELINMessageBox.MsgTitle = caption;
 			DALMELINMessageBox.MsgButton = buttons;
 			DALMELINMessageBox.MsgIcon = icon;
-			DALMELINMessageBox dalmeLinMessageBox = new DALMELINMessageBox();
-			return dalmeLinMessageBox.ShowDialog();
+			using (DALMELINMessageBox dalmeLinMessageBox = new DALMELINMessageBox())
+			{
+				return dalmeLinMessageBox.ShowDialog();
+			}
 		}
 
 		protected override void Dispose(bool disposing)

@@ -414,8 +414,12 @@ private void HandleShowPropertiesClick(object e, EventArgs i)
 private void HandleSearchDoWork(object e, DoWorkEventArgs i)
 {
 	whichWorkback = this.scanWorker;
-	this.outputSplitButton.Visible = true;
-	this.statusLabel.Text = LanguageOperation.ResStr("_A016");
+	// The strip items belong to the UI thread, and DoWork runs on a worker thread.
+	this.Invoke((MethodInvoker)delegate
+	{
+		this.outputSplitButton.Visible = true;
+		this.statusLabel.Text = LanguageOperation.ResStr("_A016");
+	});
 	// Mode 1 lists only the folder's own files; mode 2 walks its subfolders too.
 	if (JpgMain.findMode == 1)
 	{

@@ -519,6 +519,12 @@ namespace JPGCompress
                 //重复利用复制生成的图片,其它格式
                 try
                 {
+                    // No stage ran, so the original is loaded from a copy that leaves the file
+                    // free to be overwritten.
+                    if (_image == null)
+                    {
+                        using (Bitmap original = new Bitmap(oldPath)) _image = new Bitmap(original);
+                    }
                     //重新写入
                     if (propertyItems != null)
                     {
@@ -673,6 +679,7 @@ namespace JPGCompress
 
                 Rectangle destRect = new Rectangle(0, 0, destWidth, destHeight);
                 graphics.DrawImage(sourceBitmap, destRect, 0, 0, sourceWidth, sourceHeight, GraphicsUnit.Pixel);
+                graphics.Dispose();
 
                 sourceBitmap.Dispose();
                 return bitmap;
@@ -702,11 +709,13 @@ namespace JPGCompress
                     new Rectangle(0, 0, destWidth, destheight),
                     new Rectangle(clipLeft, clipTop, destWidth, destheight),
                     GraphicsUnit.Pixel);
+                g.Dispose();
                 imgPhoto.Dispose();
                 return bitmap;
             }
             catch
             {
+                imgPhoto.Dispose();
                 return null;
             }
         }

@@ -232,7 +232,7 @@ namespace JPGCompress
                     // file is used as is.
                     if (opacity != 1)
                     {
-                        bmp = Set.OpacityImage(opacity, bmp);
+                        using (Bitmap original = bmp) bmp = Set.OpacityImage(opacity, original);
                     }
                     // The tests run in order, so if several boxes are checked the last one wins.
                     // If none is checked, the previous watermarkLocation stays. Top left is 0 and
@@ -253,8 +253,11 @@ namespace JPGCompress
                     // is handed over through WatermarkPreview's static img before the dialog
                     // opens.
                     WatermarkPreview.img = WatermarkImage(new Bitmap(firstImagePath), bmp);
-                    WatermarkPreview wp = new WatermarkPreview();
-                    wp.ShowDialog();
+                    bmp.Dispose();
+                    using (WatermarkPreview wp = new WatermarkPreview())
+                    {
+                        wp.ShowDialog();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -366,7 +369,7 @@ namespace JPGCompress
                             resizeHeightBox.Visible = isSelect;
                             // Values that don't belong to the selected resize mode are stored as
                             // 0.
-                            resizePercentage = percentSizeRadio.Checked ? int.Parse(resizePercentBox.Text.Trim()) : 0;
+                            resizePercentage = percentSizeRadio.Checked && int.TryParse(resizePercentBox.Text.Trim(), out int percent) ? percent : 0;
                             resizeWidth = customSizeRadio.Checked ? (int)resizeWidthBox.Value : 0;
                             resizeHeight = customSizeRadio.Checked ? (int)resizeHeightBox.Value : 0;
                             configIni.IniWriteValue("chkResize", "chkResize", "cus", "utf-8");
@@ -382,7 +385,7 @@ namespace JPGCompress
 
                             resizePercentBox.Visible = isSelect;
                             hintLabel15.Visible = isSelect;
-                            resizePercentage = percentSizeRadio.Checked ? int.Parse(resizePercentBox.Text.Trim()) : 0;
+                            resizePercentage = percentSizeRadio.Checked && int.TryParse(resizePercentBox.Text.Trim(), out int percent) ? percent : 0;
                             configIni.IniWriteValue("chkResize", "chkResize", "per", "utf-8");
                             configIni.IniWriteValue("chkResize", "resizePercentage", resizePercentage.ToString(), "utf-8");
                         }
@@ -627,6 +630,7 @@ namespace JPGCompress
             else
             {
                 (sender as Timer).Enabled = false;
+                (sender as Timer).Dispose();
                 // The options come back only once the remaining distance is zero, so they stay
                 // locked for the whole slide.
                 ControlEnabled(true);

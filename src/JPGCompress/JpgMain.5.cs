@@ -108,7 +108,7 @@ namespace JPGCompress
                 if (matched)
                 {
                     strPath = NextFolder.FullName;
-                    array.SetValue(fileInfo[i].ToString(), i);
+                    array.SetValue(strPath, i);
                 }
 
             }

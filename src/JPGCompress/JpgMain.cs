@@ -516,17 +516,21 @@ namespace JPGCompress
                 this.watermarkImageBox.Text = tempImagePath;
                 // new Bitmap(path) keeps the file locked while the bitmap lives. The copy into
                 // watermarImage plus disposing the original releases the lock, so the watermark
-                // file can be replaced while the app runs.
-                Bitmap bitmap = new Bitmap(tempImagePath);
-                // The opacity is a percentage: "50" becomes 0.5. Exactly 100 gives 1 and skips the
-                // opacity pass.
-                float num4 = float.Parse(tempOpacity) / 100f;
-                if (num4 != 1f)
+                // file can be replaced while the app runs. With no watermark file yet, none is
+                // loaded and the load goes on.
+                if (System.IO.File.Exists(tempImagePath))
                 {
-                    bitmap = Set.OpacityImage(num4, bitmap);
+                    Bitmap bitmap = new Bitmap(tempImagePath);
+                    // The opacity is a percentage: "50" becomes 0.5. Exactly 100 gives 1 and skips
+                    // the opacity pass.
+                    float num4 = float.Parse(tempOpacity) / 100f;
+                    if (num4 != 1f)
+                    {
+                        using (Bitmap original = bitmap) bitmap = Set.OpacityImage(num4, original);
+                    }
+                    watermarImage = new Bitmap(bitmap);
+                    bitmap.Dispose();
                 }
-                watermarImage = new Bitmap(bitmap);
-                bitmap.Dispose();
                 record = true;
             }
             // These controls are always synced from the static fields. When the ini block is
@@ -548,7 +552,7 @@ namespace JPGCompress
             float num = float.Parse(tempOpacity) / 100f;
             if (num != 1f)
             {
-                bitmap = Set.OpacityImage(num, bitmap);
+                using (Bitmap original = bitmap) bitmap = Set.OpacityImage(num, original);
             }
             watermarImage = new Bitmap(bitmap);
             bitmap.Dispose();

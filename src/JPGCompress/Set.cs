@@ -345,7 +345,7 @@ namespace JPGCompress
                 float alp = float.Parse(opacity)/100;
                 if (alp !=1)
                 {
-                    bmp = OpacityImage(alp, bmp);
+                    using (Bitmap original = bmp) bmp = OpacityImage(alp, original);
                 }
                 // Preview writes the position and margins straight into JpgMain, so they stay set
                 // even if the dialog is cancelled afterwards.
@@ -359,8 +359,11 @@ namespace JPGCompress
                 // firstImagePath must be set by the caller. If it is empty or cannot be loaded,
                 // Bitmap throws and the catch shows the message.
                 WatermarkPreview.img = JpgMain.WatermarkImage(new Bitmap(firstImagePath), bmp);
-                WatermarkPreview viewWatermarkImage = new WatermarkPreview(); 
-                viewWatermarkImage.ShowDialog();
+                bmp.Dispose();
+                using (WatermarkPreview viewWatermarkImage = new WatermarkPreview())
+                {
+                    viewWatermarkImage.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -881,7 +884,7 @@ namespace JPGCompress
                     float alp = float.Parse(opacity) / 100;
                     if (alp != 1)
                     {
-                        watermark = OpacityImage(alp, watermark);
+                        using (Bitmap original = watermark) watermark = OpacityImage(alp, original);
                     }
                     JpgMain.watermarImage = new Bitmap(watermark);
                     watermark.Dispose();
@@ -922,6 +925,7 @@ namespace JPGCompress
             gc.DrawImage(m_Bitmap, new Rectangle(0, 0, m_Bitmap.Width, m_Bitmap.Height), 0, 0, m_Bitmap.Width, m_Bitmap.Height, GraphicsUnit.Pixel, imgAttr);
             m_Bitmap.Dispose();
             gc.Dispose();
+            imgAttr.Dispose();
             return resultBitmap;
         }
 

@@ -1,6 +1,7 @@
 using JPGCompress.Properties;
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Net;
@@ -85,7 +86,7 @@ namespace JPGCompress
 		public dalmelinBugReport(Exception Ex)
 		{
 			this.progressGraphics = null;
-			this.reportUrl = "http://feedback.example/res/mail.aspx";
+			this.reportUrl = "https://feedback.example/res/mail.aspx";
 			this.isSending = false;
 			this.components = null;
 			this.InitializeComponent();
@@ -130,7 +131,7 @@ namespace JPGCompress
 					else
 					{
 						string host = (dalmelinBugReport.sendMode == 0) ? "feedback.example" : "smtp.163.com";
-						int port = (dalmelinBugReport.sendMode == 0) ? 80 : 25;
+						int port = (dalmelinBugReport.sendMode == 0) ? 443 : 25;
 						if (!this.CanConnect(host, port))
 						{
 							Control failedProgress = this.progressBox;
@@ -243,6 +244,7 @@ namespace JPGCompress
 			catch
 			{
 				result = false;
+				socket.Close();
 				return result;
 			}
 			if (socket.Connected)
@@ -253,6 +255,7 @@ namespace JPGCompress
 			else
 			{
 				result = false;
+				socket.Close();
 			}
 			return result;
 		}
@@ -266,8 +269,8 @@ namespace JPGCompress
 				mailMessage.BodyEncoding = Encoding.UTF8;
 				mailMessage.IsBodyHtml = false;
 				SmtpClient smtpClient = new SmtpClient("smtp.163.com");
-				smtpClient.Credentials = new NetworkCredential("SMTP_USER", "SMTP_PASSWORD");
-				smtpClient.EnableSsl = false;
+				smtpClient.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["SmtpUser"], ConfigurationManager.AppSettings["SmtpPassword"]);
+				smtpClient.EnableSsl = true;
 				smtpClient.Send(mailMessage);
 			}
 			catch
@@ -296,6 +299,7 @@ namespace JPGCompress
 					string statusDescription = httpWebResponse.StatusDescription;
 					if (statusDescription != "OK")
 					{
+						httpWebResponse.Close();
 						dalmelinBugReport.SetText(this.threadReceiver, LanguageOperation.ResStr("_A065"));
 					}
 					else
@@ -340,11 +344,13 @@ namespace JPGCompress
 				{
 					SolidBrush brush = new SolidBrush(Color.Gray);
 					this.progressGraphics.FillRectangle(brush, 1, 1, dalmelinBugReport.pValue, this.progressBox.Height - 2);
+					brush.Dispose();
 					dalmelinBugReport.pValue++;
 				}
 				if (dalmelinBugReport.pValue > 100)
 				{
 					this.progressTimer.Stop();
+					this.progressGraphics.Dispose();
 					this.progressGraphics = null;
 					Control progress = this.progressBox;
 					this.labelStatus.Visible = false;

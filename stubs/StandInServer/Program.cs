@@ -1,29 +1,38 @@
-// Stand-in for the servers the program talks to: the bug report page (feedback.example:80), the
-// update file (updates.example:80) and the report mail server (smtp.163.com:25). Run as root:
-//   mono StandInServer.exe <folder> [httpPort] [smtpPort]
-// with those names pointed at 127.0.0.1 in /etc/hosts. GET /res/mail.aspx answers "OK" and appends
-// the time and the ID and Version parameters to <folder>/reports.txt; any other path is served as
-// the file of that name in <folder>; each mail is written to <folder>/mail-<ticks>.eml.
+// Stand-in for the servers the program talks to: the bug report page (https://feedback.example,
+// port 443), the update file (http://updates.example, port 80) and the report mail server
+// (smtp.163.com, port 25, with STARTTLS). Run as root:
+//   mono StandInServer.exe <folder> [httpPort] [smtpPort] [httpsPort]
+// with those names pointed at 127.0.0.1 in /etc/hosts, and in <folder> a certificate for them with
+// its key, standin.pfx (empty password), that the program's user trusts through cert-sync --user.
+// HTTP and HTTPS serve the same: GET /res/mail.aspx answers "OK" and appends the time and the ID
+// and Version parameters to <folder>/reports.txt; any other path is served as the file of that name
+// in <folder>. Each mail is written to <folder>/mail-<ticks>.eml.
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
 static class Program
 {
 	static string folder;
+	static X509Certificate2 certificate;
 
 	static void Main(string[] args)
 	{
 		folder = Path.GetFullPath(args[0]);
 		Directory.CreateDirectory(folder);
+		certificate = new X509Certificate2(Path.Combine(folder, "standin.pfx"), "");
 		TcpListener http = Listen(args.Length > 1 ? int.Parse(args[1]) : 80);
 		TcpListener smtp = Listen(args.Length > 2 ? int.Parse(args[2]) : 25);
-		new Thread(() => Serve(smtp, Smtp)).Start();
+		TcpListener https = Listen(args.Length > 3 ? int.Parse(args[3]) : 443);
+		new Thread(() => Serve(smtp, false, Smtp)).Start();
+		new Thread(() => Serve(https, true, Http)).Start();
 		Console.WriteLine("Stand-in server serving " + folder);
-		Serve(http, Http);
+		Serve(http, false, Http);
 	}
 
 	static TcpListener Listen(int port)
@@ -33,7 +42,14 @@ static class Program
 		return listener;
 	}
 
-	static void Serve(TcpListener listener, Action<NetworkStream, StreamReader, StreamWriter> handle)
+	static Stream Secure(Stream stream)
+	{
+		SslStream ssl = new SslStream(stream);
+		ssl.AuthenticateAsServer(certificate);
+		return ssl;
+	}
+
+	static void Serve(TcpListener listener, bool secure, Action<Stream, StreamReader, StreamWriter> handle)
 	{
 		while (true)
 		{
@@ -43,7 +59,7 @@ static class Program
 				try
 				{
 					using (client)
-					using (NetworkStream stream = client.GetStream())
+					using (Stream stream = secure ? Secure(client.GetStream()) : client.GetStream())
 					{
 						handle(stream, new StreamReader(stream, Encoding.UTF8), new StreamWriter(stream, new UTF8Encoding(false)) { NewLine = "\r\n", AutoFlush = true });
 					}
@@ -56,7 +72,7 @@ static class Program
 		}
 	}
 
-	static void Http(NetworkStream stream, StreamReader reader, StreamWriter writer)
+	static void Http(Stream stream, StreamReader reader, StreamWriter writer)
 	{
 		// The program first checks it can connect, with a connection that sends nothing.
 		string request = reader.ReadLine();
@@ -96,7 +112,7 @@ static class Program
 		Console.WriteLine("HTTP " + target[0] + " " + status);
 	}
 
-	static void Smtp(NetworkStream stream, StreamReader reader, StreamWriter writer)
+	static void Smtp(Stream stream, StreamReader reader, StreamWriter writer)
 	{
 		writer.WriteLine("220 localhost stand-in SMTP");
 		string line;
@@ -118,7 +134,17 @@ static class Program
 				case "QUIT":
 					writer.WriteLine("221 Bye");
 					return;
-				// EHLO/HELO, MAIL FROM, RCPT TO and the rest. No AUTH is advertised, so SmtpClient sends without it.
+				// STARTTLS is offered but no AUTH, so SmtpClient sends without it.
+				case "EHLO":
+					writer.WriteLine("250-localhost\r\n250 STARTTLS");
+					break;
+				case "STARTTLS":
+					writer.WriteLine("220 Ready to start TLS");
+					stream = Secure(stream);
+					reader = new StreamReader(stream, Encoding.UTF8);
+					writer = new StreamWriter(stream, new UTF8Encoding(false)) { NewLine = "\r\n", AutoFlush = true };
+					break;
+				// HELO, MAIL FROM, RCPT TO and the rest.
 				default:
 					writer.WriteLine("250 OK");
 					break;

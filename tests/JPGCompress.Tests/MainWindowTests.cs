@@ -153,21 +153,30 @@ namespace JPGCompress.Tests
                 // The second drop takes the rows of the first into the snapshot of the list.
                 AddFolder(window, dir);
                 AddFolder(window, Path.Combine(dir, "sub"));
-                RunAndWait(window, "scanWorker", () => Answering(window, f =>
+                // As on Windows under a debugger: a control touched from a worker thread throws.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
                 {
-                    if (f is Find)
+                    RunAndWait(window, "scanWorker", () => Answering(window, f =>
                     {
-                        Find<TextBox>(f, "textBox1").Text = dir;
-                        Find<TextBox>(f, "textBox2").Text = "*.png";
-                        Find<RadioButton>(f, "radioButton1").Checked = true;
-                        Find<Button>(f, "button2").PerformClick();
-                    }
-                    else
-                    {
-                        // The question whether to clear the list first.
-                        f.DialogResult = DialogResult.OK;
-                    }
-                }, Find<Button>(window, "actionButton4").PerformClick));
+                        if (f is Find)
+                        {
+                            Find<TextBox>(f, "textBox1").Text = dir;
+                            Find<TextBox>(f, "textBox2").Text = "*.png";
+                            Find<RadioButton>(f, "radioButton1").Checked = true;
+                            Find<Button>(f, "button2").PerformClick();
+                        }
+                        else
+                        {
+                            // The question whether to clear the list first.
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }, Find<Button>(window, "actionButton4").PerformClick));
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
                 Assert.Equal(new[] { top }, Find<ListView>(window, "fileList").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             }
         }
@@ -197,6 +206,30 @@ namespace JPGCompress.Tests
         }
 
         [Fact]
+        public void StartWithNoOptionCheckedWritesEachImageInItsOwnFormat()
+        {
+            MakeImage("n.png", ImageFormat.Png);
+            try
+            {
+                using (JpgMain window = Open())
+                {
+                    AddFolder(window, dir);
+                    Find<dalmelinCheckBox>(window, "compressCheck").Checked = false;
+                    PictureBox start = Find<PictureBox>(window, "imageBox");
+                    // A failed row ends with a message box, which is closed.
+                    Answering(window, f => f.Close(), () => RunAndWait(window, "compressWorker", () => typeof(Control).GetMethod("OnClick", Private).Invoke(start, new object[] { EventArgs.Empty })));
+                    Assert.Equal(LanguageOperation.ResStr("_A017"), Find<ListView>(window, "fileList").Items[0].SubItems[3].Text);
+                    using (Image copy = Image.FromFile(Path.Combine(dir, "n_Jc.png")))
+                        Assert.Equal(ImageFormat.Png, copy.RawFormat);
+                }
+            }
+            finally
+            {
+                JpgMain.isCompression = true;
+            }
+        }
+
+        [Fact]
         public void StartInMode3WritesIntoTheSaveFolder()
         {
             MakeImage("z.png", ImageFormat.Png);
@@ -206,10 +239,10 @@ namespace JPGCompress.Tests
             {
                 using (JpgMain window = Open())
                 {
-                    // A folder already chosen: the radio then opens no folder dialog.
-                    JpgMain.savePath = target;
+                    // No folder chosen yet: the radio asks for one.
+                    JpgMain.savePath = "";
                     AddFolder(window, dir);
-                    Find<RadioButton>(window, "saveMode3Radio").PerformClick();
+                    Answering(window, f => ChooseFolder(f, target), Find<RadioButton>(window, "saveMode3Radio").PerformClick);
                     PictureBox start = Find<PictureBox>(window, "imageBox");
                     RunAndWait(window, "compressWorker", () => typeof(Control).GetMethod("OnClick", Private).Invoke(start, new object[] { EventArgs.Empty }));
                     Assert.Equal(Path.Combine(target, "z.jpg"), Find<ListView>(window, "fileList").Items[0].SubItems[1].Text);
@@ -252,6 +285,13 @@ namespace JPGCompress.Tests
                     Assert.Equal(new[] { 500, 300 }, new[] { JpgMain.resizeWidth, JpgMain.resizeHeight });
                 }
                 Assert.Equal("500", new INIHelper(config).IniReadValue("chkResize", "resizeWidth", "", "utf-8", 10));
+                // With no watermark image set, the load still runs to its end.
+                File.WriteAllText(config, File.ReadAllText(config).Replace("txtImagePath=" + mark, "txtImagePath="));
+                using (JpgMain window = Open())
+                {
+                    typeof(JpgMain).GetMethod("LoadSettings", Private).Invoke(window, null);
+                    Assert.Equal(dir, Find<TextBox>(window, "savePathBox").Text);
+                }
             }
             finally
             {
@@ -264,6 +304,18 @@ namespace JPGCompress.Tests
                 else
                     File.WriteAllText(config, saved);
                 JpgMain.lQuality = 60;
+            }
+        }
+
+        [Fact]
+        public void AnEmptyPercentageBoxResizesByNoPercentage()
+        {
+            using (JpgMain window = Open())
+            {
+                Find<RadioButton>(window, "customSizeRadio").Checked = true;
+                Find<TextBox>(window, "resizePercentBox").Text = "";
+                Find<RadioButton>(window, "percentSizeRadio").Checked = true;
+                Assert.Equal(0, JpgMain.resizePercentage);
             }
         }
 
