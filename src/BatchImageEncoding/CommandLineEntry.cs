@@ -345,7 +345,7 @@ namespace BatchImageEncoding {
                         float opacityvalue = float.Parse(opacityText) / 100f;
                         if (opacityvalue < 1f)
                         {
-                            using (Bitmap original = image) image = Set.OpacityImage(opacityvalue, original);
+                            image = Set.OpacityImage(opacityvalue, image);
                         }
                         // Copies the result into a new Bitmap so the source can be disposed. This
                         // also releases the file lock that a Bitmap opened from a path holds.

@@ -232,7 +232,7 @@ namespace JPGCompress
                     // file is used as is.
                     if (opacity != 1)
                     {
-                        using (Bitmap original = bmp) bmp = Set.OpacityImage(opacity, original);
+                        bmp = Set.OpacityImage(opacity, bmp);
                     }
                     // The tests run in order, so if several boxes are checked the last one wins.
                     // If none is checked, the previous watermarkLocation stays. Top left is 0 and

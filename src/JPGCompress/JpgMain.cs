@@ -526,7 +526,7 @@ namespace JPGCompress
                     float num4 = float.Parse(tempOpacity) / 100f;
                     if (num4 != 1f)
                     {
-                        using (Bitmap original = bitmap) bitmap = Set.OpacityImage(num4, original);
+                        bitmap = Set.OpacityImage(num4, bitmap);
                     }
                     watermarImage = new Bitmap(bitmap);
                     bitmap.Dispose();
@@ -552,7 +552,7 @@ namespace JPGCompress
             float num = float.Parse(tempOpacity) / 100f;
             if (num != 1f)
             {
-                using (Bitmap original = bitmap) bitmap = Set.OpacityImage(num, original);
+                bitmap = Set.OpacityImage(num, bitmap);
             }
             watermarImage = new Bitmap(bitmap);
             bitmap.Dispose();

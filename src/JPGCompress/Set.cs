@@ -345,7 +345,7 @@ namespace JPGCompress
                 float alp = float.Parse(opacity)/100;
                 if (alp !=1)
                 {
-                    using (Bitmap original = bmp) bmp = OpacityImage(alp, original);
+                    bmp = OpacityImage(alp, bmp);
                 }
                 // Preview writes the position and margins straight into JpgMain, so they stay set
                 // even if the dialog is cancelled afterwards.
@@ -884,7 +884,7 @@ namespace JPGCompress
                     float alp = float.Parse(opacity) / 100;
                     if (alp != 1)
                     {
-                        using (Bitmap original = watermark) watermark = OpacityImage(alp, original);
+                        watermark = OpacityImage(alp, watermark);
                     }
                     JpgMain.watermarImage = new Bitmap(watermark);
                     watermark.Dispose();
@@ -903,12 +903,14 @@ namespace JPGCompress
         /// <summary>
         /// Returns a new bitmap the same size as bmp, with every pixel's alpha multiplied by
         /// opacity (0..1). For example, 0.5 turns alpha 255 into about 127, and colour channels are
-        /// unchanged. The caller still owns bmp and must dispose both bitmaps.
+        /// unchanged. Like the other image stages, it takes ownership of bmp and disposes it, which
+        /// also releases the file that a bitmap loaded from a path holds.
         /// </summary>
         public static Bitmap OpacityImage(float opacity, Bitmap bmp)
         {
             // Drawing works from a copy, and the copy is disposed before returning.
             Bitmap m_Bitmap = new Bitmap(bmp);
+            bmp.Dispose();
             float[][] matrixItems ={
                     new float[] {1, 0, 0, 0, 0},
                     new float[] {0, 1, 0, 0, 0},
