@@ -7,7 +7,7 @@ namespace JPGCompress
 
     public partial class JpgMain
     {
-        private Label sizeSeparatorLabel;
+        private Label heightLabel;
         private Button aboutButton;
         private Button setButton;
         private ToolStrip languageStrip;
@@ -32,17 +32,17 @@ namespace JPGCompress
             this.components = new Container();
             this.imageList = new ImageList(this.components);
             this.listContextMenu = new ContextMenuStrip(this.components);
-            this.contextMenuItem1 = new ToolStripMenuItem();
+            this.previewMenuItem = new ToolStripMenuItem();
             this.contextSeparator1 = new ToolStripSeparator();
-            this.contextMenuItem6 = new ToolStripMenuItem();
-            this.contextMenuItem7 = new ToolStripMenuItem();
+            this.addImagesMenuItem = new ToolStripMenuItem();
+            this.addFolderMenuItem = new ToolStripMenuItem();
             this.contextSeparator4 = new ToolStripSeparator();
-            this.contextMenuItem3 = new ToolStripMenuItem();
-            this.contextMenuItem4 = new ToolStripMenuItem();
+            this.renameMenuItem = new ToolStripMenuItem();
+            this.propertiesMenuItem = new ToolStripMenuItem();
             this.contextSeparator3 = new ToolStripSeparator();
-            this.contextMenuItem2 = new ToolStripMenuItem();
+            this.removeMenuItem = new ToolStripMenuItem();
             this.contextSeparator2 = new ToolStripSeparator();
-            this.contextMenuItem5 = new ToolStripMenuItem();
+            this.selectAllMenuItem = new ToolStripMenuItem();
             this.addFilesWorker = new BackgroundWorker();
             this.compressWorker = new BackgroundWorker();
             this.scanWorker = new BackgroundWorker();
@@ -58,16 +58,16 @@ namespace JPGCompress
             this.closeBox = new PictureBox();
             this.titlePanel = new Panel();
             this.toolbarGroup = new GroupBox();
-            this.actionButton2 = new Button();
-            this.actionButton3 = new Button();
-            this.actionButton4 = new Button();
-            this.actionButton5 = new Button();
-            this.actionButton6 = new Button();
-            this.actionButton7 = new Button();
-            this.actionButton8 = new Button();
+            this.addImagesButton = new Button();
+            this.addFolderButton = new Button();
+            this.findButton = new Button();
+            this.removeButton = new Button();
+            this.clearListButton = new Button();
+            this.registerButton = new Button();
+            this.contactButton = new Button();
             this.aboutButton = new Button();
             this.setButton = new Button();
-            this.actionButton9 = new Button();
+            this.exitButton = new Button();
             this.languageStrip = new ToolStrip();
             this.languageButton = new ToolStripDropDownButton();
             this.MenuLanguage_chs = new ToolStripMenuItem();
@@ -89,15 +89,15 @@ namespace JPGCompress
             this.statusColumn = new ColumnHeader();
             this.listScrollbar = new ZZYvScrollbar();
             this.bottomPanel = new Panel();
-            this.spareBox = new PictureBox();
-            this.statusLabel2 = new Label();
-            this.imageBox = new PictureBox();
+            this.bottomLogoBox = new PictureBox();
+            this.dropHintLabel = new Label();
+            this.startBox = new PictureBox();
             this.settingsPanel = new Panel();
             this.savePathGroup = new GroupBox();
             this.saveMode1Radio = new RadioButton();
             this.saveMode2Radio = new RadioButton();
             this.saveMode3Radio = new RadioButton();
-            this.hintLabel14 = new Label();
+            this.saveModeHintLabel = new Label();
             this.savePathBox = new DALMELINTextBox();
             this.savePathButton = new Button();
             this.compressCheck = new dalmelinCheckBox();
@@ -108,51 +108,51 @@ namespace JPGCompress
             this.optionsPanel = new Panel();
             this.compressPanel = new Panel();
             this.qualityGroup = new GroupBox();
-            this.hintLabel13 = new Label();
-            this.hintLabel12 = new Label();
-            this.hintLabel11 = new Label();
+            this.lowQualityLabel = new Label();
+            this.mediumQualityLabel = new Label();
+            this.highQualityLabel = new Label();
             this.qualityTrackBar = new TrackBar();
             this.qualityLabel = new Label();
-            this.hintLabel10 = new Label();
+            this.qualityHintLabel = new Label();
             this.losslessCheck = new dalmelinCheckBox();
             this.clipPanel = new Panel();
             this.clipGroup = new GroupBox();
-            this.hintLabel7 = new Label();
+            this.clipTopLabel = new Label();
             this.clipTopBox = new NumericUpDown();
-            this.hintLabel9 = new Label();
+            this.clipBottomLabel = new Label();
             this.clipBottomBox = new NumericUpDown();
-            this.hintLabel6 = new Label();
+            this.clipLeftLabel = new Label();
             this.clipLeftBox = new NumericUpDown();
-            this.hintLabel8 = new Label();
+            this.clipRightLabel = new Label();
             this.clipRightBox = new NumericUpDown();
-            this.hintLabel5 = new Label();
+            this.clipUnitLabel = new Label();
             this.resizePanel = new Panel();
             this.resizeGroup = new GroupBox();
             this.customSizeRadio = new RadioButton();
-            this.hintLabel16 = new Label();
+            this.widthLabel = new Label();
             this.resizeWidthBox = new NumericUpDown();
-            this.sizeSeparatorLabel = new Label();
+            this.heightLabel = new Label();
             this.resizeHeightBox = new NumericUpDown();
             this.percentSizeRadio = new RadioButton();
             this.resizePercentBox = new DALMELINTextBox();
-            this.hintLabel15 = new Label();
-            this.hintLabel17 = new Label();
-            this.actionButton1 = new Button();
+            this.percentSignLabel = new Label();
+            this.ratioHintLabel = new Label();
+            this.resizeHelpButton = new Button();
             this.watermarkPanel = new Panel();
             this.watermarkGroup = new GroupBox();
-            this.locationTopLeftCheck = new dalmelinCheckBox();
-            this.hintLabel1 = new Label();
-            this.opacityTextBox = new DALMELINTextBox();
-            this.hintLabel2 = new Label();
-            this.startButton = new Button();
-            this.browseButton = new Button();
-            this.locationTopRightCheck = new dalmelinCheckBox();
-            this.locationBottomLeftCheck = new dalmelinCheckBox();
-            this.hintLabel4 = new Label();
-            this.tbMarginsNumeric = new NumericUpDown();
-            this.locationBottomRightCheck = new dalmelinCheckBox();
             this.locationCenterCheck = new dalmelinCheckBox();
-            this.hintLabel3 = new Label();
+            this.opacityLabel = new Label();
+            this.opacityTextBox = new DALMELINTextBox();
+            this.opacityPercentLabel = new Label();
+            this.watermarkApplyButton = new Button();
+            this.previewButton = new Button();
+            this.locationTopLeftCheck = new dalmelinCheckBox();
+            this.locationTopRightCheck = new dalmelinCheckBox();
+            this.tbMarginsLabel = new Label();
+            this.tbMarginsNumeric = new NumericUpDown();
+            this.locationBottomLeftCheck = new dalmelinCheckBox();
+            this.locationBottomRightCheck = new dalmelinCheckBox();
+            this.lrMarginsLabel = new Label();
             this.lrMarginsNumeric = new NumericUpDown();
             this.watermarkImageBox = new DALMELINTextBox();
             this.watermarkButton = new Button();
@@ -190,60 +190,60 @@ namespace JPGCompress
             // listContextMenu: ordered so that each selection case of HandleContextMenuOpening
             // shows its separators only between visible groups
             this.listContextMenu.Items.AddRange(new ToolStripItem[] {
-            this.contextMenuItem1,
+            this.previewMenuItem,
             this.contextSeparator1,
-            this.contextMenuItem6,
-            this.contextMenuItem7,
+            this.addImagesMenuItem,
+            this.addFolderMenuItem,
             this.contextSeparator4,
-            this.contextMenuItem3,
-            this.contextMenuItem4,
+            this.renameMenuItem,
+            this.propertiesMenuItem,
             this.contextSeparator3,
-            this.contextMenuItem2,
+            this.removeMenuItem,
             this.contextSeparator2,
-            this.contextMenuItem5});
+            this.selectAllMenuItem});
             this.listContextMenu.Name = "listContextMenu";
             this.listContextMenu.Opening += new CancelEventHandler(this.HandleContextMenuOpening);
-            // contextMenuItem1
-            this.contextMenuItem1.Image = Properties.Resources.GetPreview16Image();
-            this.contextMenuItem1.Name = "cMenuPreview";
-            this.contextMenuItem1.Text = "预览图片";
-            this.contextMenuItem1.Click += new System.EventHandler(this.HandleViewImageClick);
+            // previewMenuItem
+            this.previewMenuItem.Image = Properties.Resources.GetPreview16Image();
+            this.previewMenuItem.Name = "cMenuPreview";
+            this.previewMenuItem.Text = "预览图片";
+            this.previewMenuItem.Click += new System.EventHandler(this.HandleViewImageClick);
             // contextSeparator1
             this.contextSeparator1.Name = "contextSeparator1";
-            // contextMenuItem6
-            this.contextMenuItem6.Image = Properties.Resources.GetAddImage();
-            this.contextMenuItem6.Name = "cMenuAdd";
-            this.contextMenuItem6.Text = "添加图片";
-            this.contextMenuItem6.Click += new System.EventHandler(this.HandleAddFilesClick);
-            // contextMenuItem7
-            this.contextMenuItem7.Image = Properties.Resources.GetFolderOpenImage();
-            this.contextMenuItem7.Name = "cMenuAddF";
-            this.contextMenuItem7.Text = "添加文件夹";
-            this.contextMenuItem7.Click += new System.EventHandler(this.HandleOpenFolderClick);
+            // addImagesMenuItem
+            this.addImagesMenuItem.Image = Properties.Resources.GetAddImage();
+            this.addImagesMenuItem.Name = "cMenuAdd";
+            this.addImagesMenuItem.Text = "添加图片";
+            this.addImagesMenuItem.Click += new System.EventHandler(this.HandleAddFilesClick);
+            // addFolderMenuItem
+            this.addFolderMenuItem.Image = Properties.Resources.GetFolderOpenImage();
+            this.addFolderMenuItem.Name = "cMenuAddF";
+            this.addFolderMenuItem.Text = "添加文件夹";
+            this.addFolderMenuItem.Click += new System.EventHandler(this.HandleOpenFolderClick);
             // contextSeparator4
             this.contextSeparator4.Name = "contextSeparator4";
-            // contextMenuItem3
-            this.contextMenuItem3.Image = Properties.Resources.GetMenuRenameImage();
-            this.contextMenuItem3.Name = "cMenuRename";
-            this.contextMenuItem3.Text = "重命名";
-            this.contextMenuItem3.Click += new System.EventHandler(this.HandleRenameClick);
-            // contextMenuItem4
-            this.contextMenuItem4.Name = "cMenuProperty";
-            this.contextMenuItem4.Text = "属性";
-            this.contextMenuItem4.Click += new System.EventHandler(this.HandleShowPropertiesClick);
+            // renameMenuItem
+            this.renameMenuItem.Image = Properties.Resources.GetMenuRenameImage();
+            this.renameMenuItem.Name = "cMenuRename";
+            this.renameMenuItem.Text = "重命名";
+            this.renameMenuItem.Click += new System.EventHandler(this.HandleRenameClick);
+            // propertiesMenuItem
+            this.propertiesMenuItem.Name = "cMenuProperty";
+            this.propertiesMenuItem.Text = "属性";
+            this.propertiesMenuItem.Click += new System.EventHandler(this.HandleShowPropertiesClick);
             // contextSeparator3
             this.contextSeparator3.Name = "contextSeparator3";
-            // contextMenuItem2
-            this.contextMenuItem2.Image = Properties.Resources.GetMenuRemoveImage();
-            this.contextMenuItem2.Name = "cMenuRemove";
-            this.contextMenuItem2.Text = "移除";
-            this.contextMenuItem2.Click += new System.EventHandler(this.RemoveSelectedItems);
+            // removeMenuItem
+            this.removeMenuItem.Image = Properties.Resources.GetMenuRemoveImage();
+            this.removeMenuItem.Name = "cMenuRemove";
+            this.removeMenuItem.Text = "移除";
+            this.removeMenuItem.Click += new System.EventHandler(this.RemoveSelectedItems);
             // contextSeparator2
             this.contextSeparator2.Name = "contextSeparator2";
-            // contextMenuItem5
-            this.contextMenuItem5.Name = "cMenuAll";
-            this.contextMenuItem5.Text = "全选";
-            this.contextMenuItem5.Click += new System.EventHandler(this.SelectAllItems);
+            // selectAllMenuItem
+            this.selectAllMenuItem.Name = "cMenuAll";
+            this.selectAllMenuItem.Text = "全选";
+            this.selectAllMenuItem.Click += new System.EventHandler(this.SelectAllItems);
             // addFilesWorker
             this.addFilesWorker.WorkerReportsProgress = true;
             this.addFilesWorker.DoWork += new DoWorkEventHandler(this.HandleAddFilesDoWork);
@@ -333,84 +333,84 @@ namespace JPGCompress
             this.titlePanel.Padding = new Padding(8, 0, 8, 2);
             this.titlePanel.Size = new Size(998, 48);
             // toolbarGroup
-            this.toolbarGroup.Controls.Add(this.actionButton2);
-            this.toolbarGroup.Controls.Add(this.actionButton3);
-            this.toolbarGroup.Controls.Add(this.actionButton4);
-            this.toolbarGroup.Controls.Add(this.actionButton5);
-            this.toolbarGroup.Controls.Add(this.actionButton6);
-            this.toolbarGroup.Controls.Add(this.actionButton7);
-            this.toolbarGroup.Controls.Add(this.actionButton8);
+            this.toolbarGroup.Controls.Add(this.addImagesButton);
+            this.toolbarGroup.Controls.Add(this.addFolderButton);
+            this.toolbarGroup.Controls.Add(this.findButton);
+            this.toolbarGroup.Controls.Add(this.removeButton);
+            this.toolbarGroup.Controls.Add(this.clearListButton);
+            this.toolbarGroup.Controls.Add(this.registerButton);
+            this.toolbarGroup.Controls.Add(this.contactButton);
             this.toolbarGroup.Controls.Add(this.aboutButton);
             this.toolbarGroup.Controls.Add(this.setButton);
-            this.toolbarGroup.Controls.Add(this.actionButton9);
+            this.toolbarGroup.Controls.Add(this.exitButton);
             this.toolbarGroup.Controls.Add(this.languageStrip);
             this.toolbarGroup.Dock = DockStyle.Fill;
             this.toolbarGroup.ForeColor = Color.WhiteSmoke;
             this.toolbarGroup.Name = "toolbarGroup";
             this.toolbarGroup.Size = new Size(982, 46);
-            // actionButton2: add files
-            this.actionButton2.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton2.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton2.FlatStyle = FlatStyle.Flat;
-            this.actionButton2.Location = new Point(8, 14);
-            this.actionButton2.Name = "actionButton2";
-            this.actionButton2.Size = new Size(80, 27);
-            this.actionButton2.Text = "添加图片";
-            this.actionButton2.Click += new System.EventHandler(this.OnOpenFilesClick);
-            // actionButton3: add folder
-            this.actionButton3.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton3.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton3.FlatStyle = FlatStyle.Flat;
-            this.actionButton3.Location = new Point(92, 14);
-            this.actionButton3.Name = "actionButton3";
-            this.actionButton3.Size = new Size(80, 27);
-            this.actionButton3.Text = "添加文件夹";
-            this.actionButton3.Click += new System.EventHandler(this.OnBrowseFolderClick);
-            // actionButton4: find
-            this.actionButton4.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton4.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton4.FlatStyle = FlatStyle.Flat;
-            this.actionButton4.Location = new Point(176, 14);
-            this.actionButton4.Name = "actionButton4";
-            this.actionButton4.Size = new Size(80, 27);
-            this.actionButton4.Text = "查找图片";
-            this.actionButton4.Click += new System.EventHandler(this.HandleFindClick);
-            // actionButton5: remove selected
-            this.actionButton5.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton5.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton5.FlatStyle = FlatStyle.Flat;
-            this.actionButton5.Location = new Point(260, 14);
-            this.actionButton5.Name = "actionButton5";
-            this.actionButton5.Size = new Size(80, 27);
-            this.actionButton5.Text = "移除选中";
-            this.actionButton5.Click += new System.EventHandler(this.OnRemoveSelectedClick);
-            // actionButton6: clear list
-            this.actionButton6.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton6.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton6.FlatStyle = FlatStyle.Flat;
-            this.actionButton6.Location = new Point(344, 14);
-            this.actionButton6.Name = "actionButton6";
-            this.actionButton6.Size = new Size(80, 27);
-            this.actionButton6.Text = "清空列表";
-            this.actionButton6.Click += new System.EventHandler(this.OnClearAllClick);
-            // actionButton7: register
-            this.actionButton7.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton7.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton7.FlatStyle = FlatStyle.Flat;
-            this.actionButton7.Location = new Point(428, 14);
-            this.actionButton7.Name = "actionButton7";
-            this.actionButton7.Size = new Size(80, 27);
-            this.actionButton7.Text = "注册";
-            this.actionButton7.Click += new System.EventHandler(this.OnRegisterClick);
-            // actionButton8: contact
-            this.actionButton8.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton8.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton8.FlatStyle = FlatStyle.Flat;
-            this.actionButton8.Location = new Point(512, 14);
-            this.actionButton8.Name = "actionButton8";
-            this.actionButton8.Size = new Size(80, 27);
-            this.actionButton8.Text = "联系我们";
-            this.actionButton8.Click += new System.EventHandler(this.OnContactQqClick);
+            // addImagesButton: add files
+            this.addImagesButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.addImagesButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.addImagesButton.FlatStyle = FlatStyle.Flat;
+            this.addImagesButton.Location = new Point(8, 14);
+            this.addImagesButton.Name = "addImagesButton";
+            this.addImagesButton.Size = new Size(80, 27);
+            this.addImagesButton.Text = "添加图片";
+            this.addImagesButton.Click += new System.EventHandler(this.OnOpenFilesClick);
+            // addFolderButton: add folder
+            this.addFolderButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.addFolderButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.addFolderButton.FlatStyle = FlatStyle.Flat;
+            this.addFolderButton.Location = new Point(92, 14);
+            this.addFolderButton.Name = "addFolderButton";
+            this.addFolderButton.Size = new Size(80, 27);
+            this.addFolderButton.Text = "添加文件夹";
+            this.addFolderButton.Click += new System.EventHandler(this.OnBrowseFolderClick);
+            // findButton: find
+            this.findButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.findButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.findButton.FlatStyle = FlatStyle.Flat;
+            this.findButton.Location = new Point(176, 14);
+            this.findButton.Name = "findButton";
+            this.findButton.Size = new Size(80, 27);
+            this.findButton.Text = "查找图片";
+            this.findButton.Click += new System.EventHandler(this.HandleFindClick);
+            // removeButton: remove selected
+            this.removeButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.removeButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.removeButton.FlatStyle = FlatStyle.Flat;
+            this.removeButton.Location = new Point(260, 14);
+            this.removeButton.Name = "removeButton";
+            this.removeButton.Size = new Size(80, 27);
+            this.removeButton.Text = "移除选中";
+            this.removeButton.Click += new System.EventHandler(this.OnRemoveSelectedClick);
+            // clearListButton: clear list
+            this.clearListButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.clearListButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.clearListButton.FlatStyle = FlatStyle.Flat;
+            this.clearListButton.Location = new Point(344, 14);
+            this.clearListButton.Name = "clearListButton";
+            this.clearListButton.Size = new Size(80, 27);
+            this.clearListButton.Text = "清空列表";
+            this.clearListButton.Click += new System.EventHandler(this.OnClearAllClick);
+            // registerButton: register
+            this.registerButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.registerButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.registerButton.FlatStyle = FlatStyle.Flat;
+            this.registerButton.Location = new Point(428, 14);
+            this.registerButton.Name = "registerButton";
+            this.registerButton.Size = new Size(80, 27);
+            this.registerButton.Text = "注册";
+            this.registerButton.Click += new System.EventHandler(this.OnRegisterClick);
+            // contactButton: contact
+            this.contactButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.contactButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.contactButton.FlatStyle = FlatStyle.Flat;
+            this.contactButton.Location = new Point(512, 14);
+            this.contactButton.Name = "contactButton";
+            this.contactButton.Size = new Size(80, 27);
+            this.contactButton.Text = "联系我们";
+            this.contactButton.Click += new System.EventHandler(this.OnContactQqClick);
             // aboutButton
             this.aboutButton.BackColor = Color.FromArgb(60, 60, 60);
             this.aboutButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
@@ -429,15 +429,15 @@ namespace JPGCompress
             this.setButton.Size = new Size(80, 27);
             this.setButton.Text = "操作选项";
             this.setButton.Click += new System.EventHandler(this.OnSetButtonClick);
-            // actionButton9: exit
-            this.actionButton9.BackColor = Color.FromArgb(60, 60, 60);
-            this.actionButton9.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
-            this.actionButton9.FlatStyle = FlatStyle.Flat;
-            this.actionButton9.Location = new Point(764, 14);
-            this.actionButton9.Name = "actionButton9";
-            this.actionButton9.Size = new Size(80, 27);
-            this.actionButton9.Text = "退出";
-            this.actionButton9.Click += new System.EventHandler(this.HandleExitClick);
+            // exitButton: exit
+            this.exitButton.BackColor = Color.FromArgb(60, 60, 60);
+            this.exitButton.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
+            this.exitButton.FlatStyle = FlatStyle.Flat;
+            this.exitButton.Location = new Point(764, 14);
+            this.exitButton.Name = "exitButton";
+            this.exitButton.Size = new Size(80, 27);
+            this.exitButton.Text = "退出";
+            this.exitButton.Click += new System.EventHandler(this.HandleExitClick);
             // languageStrip
             this.languageStrip.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.languageStrip.Dock = DockStyle.None;
@@ -572,38 +572,38 @@ namespace JPGCompress
             this.listScrollbar.Visible = false;
             this.listScrollbar.Scroll += new ScrollEventHandler(this.HandleListViewScroll);
             // bottomPanel: hint and the start box under the list
-            this.bottomPanel.Controls.Add(this.spareBox);
-            this.bottomPanel.Controls.Add(this.statusLabel2);
-            this.bottomPanel.Controls.Add(this.imageBox);
+            this.bottomPanel.Controls.Add(this.bottomLogoBox);
+            this.bottomPanel.Controls.Add(this.dropHintLabel);
+            this.bottomPanel.Controls.Add(this.startBox);
             this.bottomPanel.Dock = DockStyle.Bottom;
             this.bottomPanel.Name = "bottomPanel";
             this.bottomPanel.Size = new Size(560, 72);
-            // spareBox
-            this.spareBox.Image = Properties.Resources.GetJcPngImage();
-            this.spareBox.Location = new Point(4, 12);
-            this.spareBox.Name = "spareBox";
-            this.spareBox.Size = new Size(48, 48);
-            this.spareBox.SizeMode = PictureBoxSizeMode.Zoom;
-            // statusLabel2
-            this.statusLabel2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.statusLabel2.ForeColor = Color.Gainsboro;
-            this.statusLabel2.Location = new Point(60, 12);
-            this.statusLabel2.Name = "statusLabel2";
-            this.statusLabel2.Size = new Size(330, 48);
-            this.statusLabel2.Text = "拖入图片或文件夹，选好选项后点击右边的开始";
-            this.statusLabel2.TextAlign = ContentAlignment.MiddleLeft;
-            // imageBox: the start box
-            this.imageBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.imageBox.BackColor = Color.FromArgb(0, 122, 204);
-            this.imageBox.BackgroundImage = Properties.Resources.StartIcon();
-            this.imageBox.BackgroundImageLayout = ImageLayout.Zoom;
-            this.imageBox.Cursor = Cursors.Hand;
-            this.imageBox.Location = new Point(400, 8);
-            this.imageBox.Name = "imageBox";
-            this.imageBox.Size = new Size(156, 56);
-            this.imageBox.Click += new System.EventHandler(this.StartCompression);
-            this.imageBox.MouseEnter += new System.EventHandler(this.OnTitleBoxEnter);
-            this.imageBox.MouseLeave += new System.EventHandler(this.OnTitleBoxLeave);
+            // bottomLogoBox
+            this.bottomLogoBox.Image = Properties.Resources.GetJcPngImage();
+            this.bottomLogoBox.Location = new Point(4, 12);
+            this.bottomLogoBox.Name = "bottomLogoBox";
+            this.bottomLogoBox.Size = new Size(48, 48);
+            this.bottomLogoBox.SizeMode = PictureBoxSizeMode.Zoom;
+            // dropHintLabel
+            this.dropHintLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.dropHintLabel.ForeColor = Color.Gainsboro;
+            this.dropHintLabel.Location = new Point(60, 12);
+            this.dropHintLabel.Name = "dropHintLabel";
+            this.dropHintLabel.Size = new Size(330, 48);
+            this.dropHintLabel.Text = "拖入图片或文件夹，选好选项后点击右边的开始";
+            this.dropHintLabel.TextAlign = ContentAlignment.MiddleLeft;
+            // startBox: the start box
+            this.startBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.startBox.BackColor = Color.FromArgb(0, 122, 204);
+            this.startBox.BackgroundImage = Properties.Resources.StartIcon();
+            this.startBox.BackgroundImageLayout = ImageLayout.Zoom;
+            this.startBox.Cursor = Cursors.Hand;
+            this.startBox.Location = new Point(400, 8);
+            this.startBox.Name = "startBox";
+            this.startBox.Size = new Size(156, 56);
+            this.startBox.Click += new System.EventHandler(this.StartCompression);
+            this.startBox.MouseEnter += new System.EventHandler(this.OnTitleBoxEnter);
+            this.startBox.MouseLeave += new System.EventHandler(this.OnTitleBoxLeave);
             // settingsPanel: the option column, laid out as the Set dialog
             this.settingsPanel.Controls.Add(this.savePathGroup);
             this.settingsPanel.Controls.Add(this.compressCheck);
@@ -620,7 +620,7 @@ namespace JPGCompress
             this.savePathGroup.Controls.Add(this.saveMode1Radio);
             this.savePathGroup.Controls.Add(this.saveMode2Radio);
             this.savePathGroup.Controls.Add(this.saveMode3Radio);
-            this.savePathGroup.Controls.Add(this.hintLabel14);
+            this.savePathGroup.Controls.Add(this.saveModeHintLabel);
             this.savePathGroup.Controls.Add(this.savePathBox);
             this.savePathGroup.Controls.Add(this.savePathButton);
             this.savePathGroup.ForeColor = Color.WhiteSmoke;
@@ -654,11 +654,11 @@ namespace JPGCompress
             this.saveMode3Radio.Size = new Size(109, 21);
             this.saveMode3Radio.Text = "保存到指定路径";
             this.saveMode3Radio.CheckedChanged += new System.EventHandler(this.SaveModeChanged);
-            // hintLabel14: what modes 1 and 2 do; SaveModeChanged sets the text
-            this.hintLabel14.AutoSize = true;
-            this.hintLabel14.Location = new Point(24, 56);
-            this.hintLabel14.Name = "hintLabel14";
-            this.hintLabel14.Text = "说明: 不覆盖, 在原文件名后加 _Jc 保存. ";
+            // saveModeHintLabel: what modes 1 and 2 do; SaveModeChanged sets the text
+            this.saveModeHintLabel.AutoSize = true;
+            this.saveModeHintLabel.Location = new Point(24, 56);
+            this.saveModeHintLabel.Name = "saveModeHintLabel";
+            this.saveModeHintLabel.Text = "说明: 不覆盖, 在原文件名后加 _Jc 保存. ";
             // savePathBox
             this.savePathBox.BackColor = Color.WhiteSmoke;
             this.savePathBox.BorderColor = Color.Gainsboro;
@@ -737,12 +737,12 @@ namespace JPGCompress
             this.compressPanel.Name = "compressPanel";
             this.compressPanel.Size = new Size(404, 110);
             // qualityGroup
-            this.qualityGroup.Controls.Add(this.hintLabel13);
-            this.qualityGroup.Controls.Add(this.hintLabel12);
-            this.qualityGroup.Controls.Add(this.hintLabel11);
+            this.qualityGroup.Controls.Add(this.lowQualityLabel);
+            this.qualityGroup.Controls.Add(this.mediumQualityLabel);
+            this.qualityGroup.Controls.Add(this.highQualityLabel);
             this.qualityGroup.Controls.Add(this.qualityTrackBar);
             this.qualityGroup.Controls.Add(this.qualityLabel);
-            this.qualityGroup.Controls.Add(this.hintLabel10);
+            this.qualityGroup.Controls.Add(this.qualityHintLabel);
             this.qualityGroup.Controls.Add(this.losslessCheck);
             this.qualityGroup.ForeColor = Color.WhiteSmoke;
             this.qualityGroup.Location = new Point(0, 0);
@@ -750,21 +750,21 @@ namespace JPGCompress
             this.qualityGroup.Padding = new Padding(0);
             this.qualityGroup.Size = new Size(404, 106);
             this.qualityGroup.Text = "图片质量";
-            // hintLabel13
-            this.hintLabel13.AutoSize = true;
-            this.hintLabel13.Location = new Point(59, 20);
-            this.hintLabel13.Name = "hintLabel13";
-            this.hintLabel13.Text = "低";
-            // hintLabel12
-            this.hintLabel12.AutoSize = true;
-            this.hintLabel12.Location = new Point(171, 20);
-            this.hintLabel12.Name = "hintLabel12";
-            this.hintLabel12.Text = "中";
-            // hintLabel11
-            this.hintLabel11.AutoSize = true;
-            this.hintLabel11.Location = new Point(285, 20);
-            this.hintLabel11.Name = "hintLabel11";
-            this.hintLabel11.Text = "高";
+            // lowQualityLabel
+            this.lowQualityLabel.AutoSize = true;
+            this.lowQualityLabel.Location = new Point(59, 20);
+            this.lowQualityLabel.Name = "lowQualityLabel";
+            this.lowQualityLabel.Text = "低";
+            // mediumQualityLabel
+            this.mediumQualityLabel.AutoSize = true;
+            this.mediumQualityLabel.Location = new Point(171, 20);
+            this.mediumQualityLabel.Name = "mediumQualityLabel";
+            this.mediumQualityLabel.Text = "中";
+            // highQualityLabel
+            this.highQualityLabel.AutoSize = true;
+            this.highQualityLabel.Location = new Point(285, 20);
+            this.highQualityLabel.Name = "highQualityLabel";
+            this.highQualityLabel.Text = "高";
             // qualityTrackBar: positions 0 to 8 are qualities 28 to 92
             this.qualityTrackBar.LargeChange = 1;
             this.qualityTrackBar.Location = new Point(55, 37);
@@ -779,11 +779,11 @@ namespace JPGCompress
             this.qualityLabel.Location = new Point(315, 48);
             this.qualityLabel.Name = "qualityLabel";
             this.qualityLabel.Text = "60%";
-            // hintLabel10
-            this.hintLabel10.AutoSize = true;
-            this.hintLabel10.Location = new Point(20, 82);
-            this.hintLabel10.Name = "hintLabel10";
-            this.hintLabel10.Text = "说明: 质量越高, 生成的大小越大";
+            // qualityHintLabel
+            this.qualityHintLabel.AutoSize = true;
+            this.qualityHintLabel.Location = new Point(20, 82);
+            this.qualityHintLabel.Name = "qualityHintLabel";
+            this.qualityHintLabel.Text = "说明: 质量越高, 生成的大小越大";
             // losslessCheck
             this.losslessCheck.BorderColor = Color.Gray;
             this.losslessCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
@@ -799,71 +799,71 @@ namespace JPGCompress
             this.clipPanel.Name = "clipPanel";
             this.clipPanel.Size = new Size(404, 92);
             // clipGroup
-            this.clipGroup.Controls.Add(this.hintLabel7);
+            this.clipGroup.Controls.Add(this.clipTopLabel);
             this.clipGroup.Controls.Add(this.clipTopBox);
-            this.clipGroup.Controls.Add(this.hintLabel9);
+            this.clipGroup.Controls.Add(this.clipBottomLabel);
             this.clipGroup.Controls.Add(this.clipBottomBox);
-            this.clipGroup.Controls.Add(this.hintLabel6);
+            this.clipGroup.Controls.Add(this.clipLeftLabel);
             this.clipGroup.Controls.Add(this.clipLeftBox);
-            this.clipGroup.Controls.Add(this.hintLabel8);
+            this.clipGroup.Controls.Add(this.clipRightLabel);
             this.clipGroup.Controls.Add(this.clipRightBox);
-            this.clipGroup.Controls.Add(this.hintLabel5);
+            this.clipGroup.Controls.Add(this.clipUnitLabel);
             this.clipGroup.ForeColor = Color.WhiteSmoke;
             this.clipGroup.Location = new Point(0, 2);
             this.clipGroup.Name = "clipGroup";
             this.clipGroup.Padding = new Padding(0);
             this.clipGroup.Size = new Size(404, 88);
             this.clipGroup.Text = "图片剪裁";
-            // hintLabel7
-            this.hintLabel7.AutoSize = true;
-            this.hintLabel7.Location = new Point(34, 25);
-            this.hintLabel7.Name = "hintLabel7";
-            this.hintLabel7.Text = "上 剪切：";
+            // clipTopLabel
+            this.clipTopLabel.AutoSize = true;
+            this.clipTopLabel.Location = new Point(34, 25);
+            this.clipTopLabel.Name = "clipTopLabel";
+            this.clipTopLabel.Text = "上 剪切：";
             // clipTopBox
             this.clipTopBox.Location = new Point(99, 22);
             this.clipTopBox.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
             this.clipTopBox.Name = "clipTopBox";
             this.clipTopBox.Size = new Size(56, 23);
             this.clipTopBox.ValueChanged += new System.EventHandler(this.SaveClipTop);
-            // hintLabel9
-            this.hintLabel9.AutoSize = true;
-            this.hintLabel9.Location = new Point(180, 25);
-            this.hintLabel9.Name = "hintLabel9";
-            this.hintLabel9.Text = "下 剪切：";
+            // clipBottomLabel
+            this.clipBottomLabel.AutoSize = true;
+            this.clipBottomLabel.Location = new Point(180, 25);
+            this.clipBottomLabel.Name = "clipBottomLabel";
+            this.clipBottomLabel.Text = "下 剪切：";
             // clipBottomBox
             this.clipBottomBox.Location = new Point(244, 22);
             this.clipBottomBox.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
             this.clipBottomBox.Name = "clipBottomBox";
             this.clipBottomBox.Size = new Size(56, 23);
             this.clipBottomBox.ValueChanged += new System.EventHandler(this.OnClipBottomChanged);
-            // hintLabel6
-            this.hintLabel6.AutoSize = true;
-            this.hintLabel6.Location = new Point(34, 58);
-            this.hintLabel6.Name = "hintLabel6";
-            this.hintLabel6.Text = "左 剪切：";
+            // clipLeftLabel
+            this.clipLeftLabel.AutoSize = true;
+            this.clipLeftLabel.Location = new Point(34, 58);
+            this.clipLeftLabel.Name = "clipLeftLabel";
+            this.clipLeftLabel.Text = "左 剪切：";
             // clipLeftBox
             this.clipLeftBox.Location = new Point(99, 55);
             this.clipLeftBox.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
             this.clipLeftBox.Name = "clipLeftBox";
             this.clipLeftBox.Size = new Size(56, 23);
             this.clipLeftBox.ValueChanged += new System.EventHandler(this.OnClipLeftChanged);
-            // hintLabel8
-            this.hintLabel8.AutoSize = true;
-            this.hintLabel8.Location = new Point(180, 58);
-            this.hintLabel8.Name = "hintLabel8";
-            this.hintLabel8.Text = "右 剪切：";
+            // clipRightLabel
+            this.clipRightLabel.AutoSize = true;
+            this.clipRightLabel.Location = new Point(180, 58);
+            this.clipRightLabel.Name = "clipRightLabel";
+            this.clipRightLabel.Text = "右 剪切：";
             // clipRightBox
             this.clipRightBox.Location = new Point(244, 55);
             this.clipRightBox.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
             this.clipRightBox.Name = "clipRightBox";
             this.clipRightBox.Size = new Size(56, 23);
             this.clipRightBox.ValueChanged += new System.EventHandler(this.OnClipRightChanged);
-            // hintLabel5
-            this.hintLabel5.AutoSize = true;
-            this.hintLabel5.ForeColor = Color.LightCyan;
-            this.hintLabel5.Location = new Point(320, 58);
-            this.hintLabel5.Name = "hintLabel5";
-            this.hintLabel5.Text = "单位: 像素";
+            // clipUnitLabel
+            this.clipUnitLabel.AutoSize = true;
+            this.clipUnitLabel.ForeColor = Color.LightCyan;
+            this.clipUnitLabel.Location = new Point(320, 58);
+            this.clipUnitLabel.Name = "clipUnitLabel";
+            this.clipUnitLabel.Text = "单位: 像素";
             // resizePanel
             this.resizePanel.Controls.Add(this.resizeGroup);
             this.resizePanel.Dock = DockStyle.Top;
@@ -872,15 +872,15 @@ namespace JPGCompress
             this.resizePanel.Size = new Size(404, 92);
             // resizeGroup: percent, or width and height (a 0 side follows the other)
             this.resizeGroup.Controls.Add(this.customSizeRadio);
-            this.resizeGroup.Controls.Add(this.hintLabel16);
+            this.resizeGroup.Controls.Add(this.widthLabel);
             this.resizeGroup.Controls.Add(this.resizeWidthBox);
-            this.resizeGroup.Controls.Add(this.sizeSeparatorLabel);
+            this.resizeGroup.Controls.Add(this.heightLabel);
             this.resizeGroup.Controls.Add(this.resizeHeightBox);
             this.resizeGroup.Controls.Add(this.percentSizeRadio);
             this.resizeGroup.Controls.Add(this.resizePercentBox);
-            this.resizeGroup.Controls.Add(this.hintLabel15);
-            this.resizeGroup.Controls.Add(this.hintLabel17);
-            this.resizeGroup.Controls.Add(this.actionButton1);
+            this.resizeGroup.Controls.Add(this.percentSignLabel);
+            this.resizeGroup.Controls.Add(this.ratioHintLabel);
+            this.resizeGroup.Controls.Add(this.resizeHelpButton);
             this.resizeGroup.ForeColor = Color.WhiteSmoke;
             this.resizeGroup.Location = new Point(0, 2);
             this.resizeGroup.Name = "resizeGroup";
@@ -895,12 +895,12 @@ namespace JPGCompress
             this.customSizeRadio.Size = new Size(61, 21);
             this.customSizeRadio.Text = "自定义";
             this.customSizeRadio.CheckedChanged += new System.EventHandler(this.SaveModeChanged);
-            // hintLabel16
-            this.hintLabel16.AutoSize = true;
-            this.hintLabel16.Location = new Point(99, 26);
-            this.hintLabel16.Name = "hintLabel16";
-            this.hintLabel16.Text = "宽度：";
-            this.hintLabel16.Visible = false;
+            // widthLabel
+            this.widthLabel.AutoSize = true;
+            this.widthLabel.Location = new Point(99, 26);
+            this.widthLabel.Name = "widthLabel";
+            this.widthLabel.Text = "宽度：";
+            this.widthLabel.Visible = false;
             // resizeWidthBox
             this.resizeWidthBox.Location = new Point(157, 23);
             this.resizeWidthBox.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
@@ -908,12 +908,12 @@ namespace JPGCompress
             this.resizeWidthBox.Size = new Size(69, 23);
             this.resizeWidthBox.Visible = false;
             this.resizeWidthBox.ValueChanged += new System.EventHandler(this.OnResizeWidthChanged);
-            // sizeSeparatorLabel
-            this.sizeSeparatorLabel.AutoSize = true;
-            this.sizeSeparatorLabel.Location = new Point(248, 26);
-            this.sizeSeparatorLabel.Name = "sizeSeparatorLabel";
-            this.sizeSeparatorLabel.Text = "高度：";
-            this.sizeSeparatorLabel.Visible = false;
+            // heightLabel
+            this.heightLabel.AutoSize = true;
+            this.heightLabel.Location = new Point(248, 26);
+            this.heightLabel.Name = "heightLabel";
+            this.heightLabel.Text = "高度：";
+            this.heightLabel.Visible = false;
             // resizeHeightBox
             this.resizeHeightBox.Location = new Point(306, 23);
             this.resizeHeightBox.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
@@ -940,24 +940,24 @@ namespace JPGCompress
             this.resizePercentBox.Size = new Size(40, 23);
             this.resizePercentBox.Text = "0";
             this.resizePercentBox.TextChanged += new System.EventHandler(this.OnResizePercentageChanged);
-            // hintLabel15
-            this.hintLabel15.AutoSize = true;
-            this.hintLabel15.Location = new Point(152, 59);
-            this.hintLabel15.Name = "hintLabel15";
-            this.hintLabel15.Text = "%";
-            // hintLabel17
-            this.hintLabel17.AutoSize = true;
-            this.hintLabel17.ForeColor = Color.LightCyan;
-            this.hintLabel17.Location = new Point(180, 59);
-            this.hintLabel17.Name = "hintLabel17";
-            this.hintLabel17.Text = "宽或高为 0 时按比例";
-            // actionButton1: the options help
-            this.actionButton1.FlatStyle = FlatStyle.Flat;
-            this.actionButton1.Location = new Point(315, 55);
-            this.actionButton1.Name = "actionButton1";
-            this.actionButton1.Size = new Size(60, 25);
-            this.actionButton1.Text = "说明";
-            this.actionButton1.Click += new System.EventHandler(this.ShowAboutMessage);
+            // percentSignLabel
+            this.percentSignLabel.AutoSize = true;
+            this.percentSignLabel.Location = new Point(152, 59);
+            this.percentSignLabel.Name = "percentSignLabel";
+            this.percentSignLabel.Text = "%";
+            // ratioHintLabel
+            this.ratioHintLabel.AutoSize = true;
+            this.ratioHintLabel.ForeColor = Color.LightCyan;
+            this.ratioHintLabel.Location = new Point(180, 59);
+            this.ratioHintLabel.Name = "ratioHintLabel";
+            this.ratioHintLabel.Text = "宽或高为 0 时按比例";
+            // resizeHelpButton: the options help
+            this.resizeHelpButton.FlatStyle = FlatStyle.Flat;
+            this.resizeHelpButton.Location = new Point(315, 55);
+            this.resizeHelpButton.Name = "resizeHelpButton";
+            this.resizeHelpButton.Size = new Size(60, 25);
+            this.resizeHelpButton.Text = "说明";
+            this.resizeHelpButton.Click += new System.EventHandler(this.ShowAboutMessage);
             // watermarkPanel
             this.watermarkPanel.Controls.Add(this.watermarkGroup);
             this.watermarkPanel.Dock = DockStyle.Top;
@@ -965,19 +965,19 @@ namespace JPGCompress
             this.watermarkPanel.Name = "watermarkPanel";
             this.watermarkPanel.Size = new Size(404, 132);
             // watermarkGroup
-            this.watermarkGroup.Controls.Add(this.locationTopLeftCheck);
-            this.watermarkGroup.Controls.Add(this.hintLabel1);
-            this.watermarkGroup.Controls.Add(this.opacityTextBox);
-            this.watermarkGroup.Controls.Add(this.hintLabel2);
-            this.watermarkGroup.Controls.Add(this.startButton);
-            this.watermarkGroup.Controls.Add(this.browseButton);
-            this.watermarkGroup.Controls.Add(this.locationTopRightCheck);
-            this.watermarkGroup.Controls.Add(this.locationBottomLeftCheck);
-            this.watermarkGroup.Controls.Add(this.hintLabel4);
-            this.watermarkGroup.Controls.Add(this.tbMarginsNumeric);
-            this.watermarkGroup.Controls.Add(this.locationBottomRightCheck);
             this.watermarkGroup.Controls.Add(this.locationCenterCheck);
-            this.watermarkGroup.Controls.Add(this.hintLabel3);
+            this.watermarkGroup.Controls.Add(this.opacityLabel);
+            this.watermarkGroup.Controls.Add(this.opacityTextBox);
+            this.watermarkGroup.Controls.Add(this.opacityPercentLabel);
+            this.watermarkGroup.Controls.Add(this.watermarkApplyButton);
+            this.watermarkGroup.Controls.Add(this.previewButton);
+            this.watermarkGroup.Controls.Add(this.locationTopLeftCheck);
+            this.watermarkGroup.Controls.Add(this.locationTopRightCheck);
+            this.watermarkGroup.Controls.Add(this.tbMarginsLabel);
+            this.watermarkGroup.Controls.Add(this.tbMarginsNumeric);
+            this.watermarkGroup.Controls.Add(this.locationBottomLeftCheck);
+            this.watermarkGroup.Controls.Add(this.locationBottomRightCheck);
+            this.watermarkGroup.Controls.Add(this.lrMarginsLabel);
             this.watermarkGroup.Controls.Add(this.lrMarginsNumeric);
             this.watermarkGroup.Controls.Add(this.watermarkImageBox);
             this.watermarkGroup.Controls.Add(this.watermarkButton);
@@ -987,21 +987,21 @@ namespace JPGCompress
             this.watermarkGroup.Padding = new Padding(0);
             this.watermarkGroup.Size = new Size(404, 128);
             this.watermarkGroup.Text = "图片水印";
-            // locationTopLeftCheck: the centre place (the Name decides the place)
-            this.locationTopLeftCheck.BorderColor = Color.Gray;
-            this.locationTopLeftCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
-            this.locationTopLeftCheck.CheckBoxToText = 1;
-            this.locationTopLeftCheck.Checked = true;
-            this.locationTopLeftCheck.CText = "中心";
-            this.locationTopLeftCheck.Location = new Point(73, 21);
-            this.locationTopLeftCheck.Name = "chk_R_Center";
-            this.locationTopLeftCheck.Tag = "0";
-            this.locationTopLeftCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
-            // hintLabel1
-            this.hintLabel1.AutoSize = true;
-            this.hintLabel1.Location = new Point(153, 21);
-            this.hintLabel1.Name = "hintLabel1";
-            this.hintLabel1.Text = "透明度：";
+            // locationCenterCheck: centre
+            this.locationCenterCheck.BorderColor = Color.Gray;
+            this.locationCenterCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
+            this.locationCenterCheck.CheckBoxToText = 1;
+            this.locationCenterCheck.Checked = true;
+            this.locationCenterCheck.CText = "中心";
+            this.locationCenterCheck.Location = new Point(73, 21);
+            this.locationCenterCheck.Name = "chk_R_Center";
+            this.locationCenterCheck.Tag = "0";
+            this.locationCenterCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
+            // opacityLabel
+            this.opacityLabel.AutoSize = true;
+            this.opacityLabel.Location = new Point(153, 21);
+            this.opacityLabel.Name = "opacityLabel";
+            this.opacityLabel.Text = "透明度：";
             // opacityTextBox
             this.opacityTextBox.BackColor = Color.WhiteSmoke;
             this.opacityTextBox.BorderColor = Color.Gainsboro;
@@ -1012,56 +1012,56 @@ namespace JPGCompress
             this.opacityTextBox.Size = new Size(35, 23);
             this.opacityTextBox.Text = "50";
             this.opacityTextBox.TextChanged += new System.EventHandler(this.OnOpacityChanged);
-            // hintLabel2
-            this.hintLabel2.AutoSize = true;
-            this.hintLabel2.Location = new Point(247, 21);
-            this.hintLabel2.Name = "hintLabel2";
-            this.hintLabel2.Text = "%";
-            // startButton: applies the opacity to the watermark image
-            this.startButton.FlatStyle = FlatStyle.Flat;
-            this.startButton.Location = new Point(272, 17);
-            this.startButton.Name = "startButton";
-            this.startButton.Size = new Size(50, 25);
-            this.startButton.Text = "应用";
-            this.startButton.Click += new System.EventHandler(this.OnWatermarkApplyClick);
-            // browseButton: the preview button
-            this.browseButton.BackColor = Color.FromArgb(64, 64, 64);
-            this.browseButton.FlatAppearance.BorderColor = Color.RoyalBlue;
-            this.browseButton.FlatAppearance.BorderSize = 0;
-            this.browseButton.FlatStyle = FlatStyle.Flat;
-            this.browseButton.Location = new Point(331, 17);
-            this.browseButton.Name = "btnPreview";
-            this.browseButton.Size = new Size(60, 25);
-            this.browseButton.Text = "预览";
-            this.browseButton.Click += new System.EventHandler(this.PreviewWatermark);
-            this.browseButton.MouseEnter += new System.EventHandler(this.ShowMarginTooltip);
-            this.browseButton.MouseLeave += new System.EventHandler(this.HideTooltip);
-            // locationTopRightCheck: top left
+            // opacityPercentLabel
+            this.opacityPercentLabel.AutoSize = true;
+            this.opacityPercentLabel.Location = new Point(247, 21);
+            this.opacityPercentLabel.Name = "opacityPercentLabel";
+            this.opacityPercentLabel.Text = "%";
+            // watermarkApplyButton: applies the opacity to the watermark image
+            this.watermarkApplyButton.FlatStyle = FlatStyle.Flat;
+            this.watermarkApplyButton.Location = new Point(272, 17);
+            this.watermarkApplyButton.Name = "watermarkApplyButton";
+            this.watermarkApplyButton.Size = new Size(50, 25);
+            this.watermarkApplyButton.Text = "应用";
+            this.watermarkApplyButton.Click += new System.EventHandler(this.OnWatermarkApplyClick);
+            // previewButton: the preview button
+            this.previewButton.BackColor = Color.FromArgb(64, 64, 64);
+            this.previewButton.FlatAppearance.BorderColor = Color.RoyalBlue;
+            this.previewButton.FlatAppearance.BorderSize = 0;
+            this.previewButton.FlatStyle = FlatStyle.Flat;
+            this.previewButton.Location = new Point(331, 17);
+            this.previewButton.Name = "btnPreview";
+            this.previewButton.Size = new Size(60, 25);
+            this.previewButton.Text = "预览";
+            this.previewButton.Click += new System.EventHandler(this.PreviewWatermark);
+            this.previewButton.MouseEnter += new System.EventHandler(this.ShowMarginTooltip);
+            this.previewButton.MouseLeave += new System.EventHandler(this.HideTooltip);
+            // locationTopLeftCheck: top left
+            this.locationTopLeftCheck.BorderColor = Color.Gray;
+            this.locationTopLeftCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
+            this.locationTopLeftCheck.CheckBoxToText = 1;
+            this.locationTopLeftCheck.CText = "左上角";
+            this.locationTopLeftCheck.Location = new Point(18, 47);
+            this.locationTopLeftCheck.Name = "chk_R_TopLeft";
+            this.locationTopLeftCheck.Tag = "0";
+            this.locationTopLeftCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
+            // locationTopRightCheck: top right
             this.locationTopRightCheck.BorderColor = Color.Gray;
             this.locationTopRightCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
             this.locationTopRightCheck.CheckBoxToText = 1;
-            this.locationTopRightCheck.CText = "左上角";
-            this.locationTopRightCheck.Location = new Point(18, 47);
-            this.locationTopRightCheck.Name = "chk_R_TopLeft";
+            this.locationTopRightCheck.CText = "右上角";
+            this.locationTopRightCheck.Location = new Point(122, 47);
+            this.locationTopRightCheck.Name = "chk_R_TopRight";
             this.locationTopRightCheck.Tag = "0";
             this.locationTopRightCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
-            // locationBottomLeftCheck: top right
-            this.locationBottomLeftCheck.BorderColor = Color.Gray;
-            this.locationBottomLeftCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
-            this.locationBottomLeftCheck.CheckBoxToText = 1;
-            this.locationBottomLeftCheck.CText = "右上角";
-            this.locationBottomLeftCheck.Location = new Point(122, 47);
-            this.locationBottomLeftCheck.Name = "chk_R_TopRight";
-            this.locationBottomLeftCheck.Tag = "0";
-            this.locationBottomLeftCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
-            // hintLabel4: the top/bottom margin label
-            this.hintLabel4.AutoSize = true;
-            this.hintLabel4.Location = new Point(229, 48);
-            this.hintLabel4.Name = "lblTBMargins";
-            this.hintLabel4.Text = "下 边距：";
-            this.hintLabel4.Visible = false;
-            this.hintLabel4.MouseEnter += new System.EventHandler(this.ShowMarginTooltip);
-            this.hintLabel4.MouseLeave += new System.EventHandler(this.HideTooltip);
+            // tbMarginsLabel: the top/bottom margin label
+            this.tbMarginsLabel.AutoSize = true;
+            this.tbMarginsLabel.Location = new Point(229, 48);
+            this.tbMarginsLabel.Name = "lblTBMargins";
+            this.tbMarginsLabel.Text = "下 边距：";
+            this.tbMarginsLabel.Visible = false;
+            this.tbMarginsLabel.MouseEnter += new System.EventHandler(this.ShowMarginTooltip);
+            this.tbMarginsLabel.MouseLeave += new System.EventHandler(this.HideTooltip);
             // tbMarginsNumeric
             this.tbMarginsNumeric.Location = new Point(304, 45);
             this.tbMarginsNumeric.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
@@ -1069,32 +1069,32 @@ namespace JPGCompress
             this.tbMarginsNumeric.Size = new Size(56, 23);
             this.tbMarginsNumeric.Visible = false;
             this.tbMarginsNumeric.ValueChanged += new System.EventHandler(this.OnMarginsTbChanged);
-            // locationBottomRightCheck: bottom left
+            // locationBottomLeftCheck: bottom left
+            this.locationBottomLeftCheck.BorderColor = Color.Gray;
+            this.locationBottomLeftCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
+            this.locationBottomLeftCheck.CheckBoxToText = 1;
+            this.locationBottomLeftCheck.CText = "左下角";
+            this.locationBottomLeftCheck.Location = new Point(18, 75);
+            this.locationBottomLeftCheck.Name = "chk_R_BottomLeft";
+            this.locationBottomLeftCheck.Tag = "0";
+            this.locationBottomLeftCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
+            // locationBottomRightCheck: bottom right
             this.locationBottomRightCheck.BorderColor = Color.Gray;
             this.locationBottomRightCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
             this.locationBottomRightCheck.CheckBoxToText = 1;
-            this.locationBottomRightCheck.CText = "左下角";
-            this.locationBottomRightCheck.Location = new Point(18, 75);
-            this.locationBottomRightCheck.Name = "chk_R_BottomLeft";
+            this.locationBottomRightCheck.CText = "右下角";
+            this.locationBottomRightCheck.Location = new Point(122, 75);
+            this.locationBottomRightCheck.Name = "chk_R_BottomRight";
             this.locationBottomRightCheck.Tag = "0";
             this.locationBottomRightCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
-            // locationCenterCheck: bottom right
-            this.locationCenterCheck.BorderColor = Color.Gray;
-            this.locationCenterCheck.BtnStyle = dalmelinCheckBox.BtnCheckBoxStyle.Style_16_2;
-            this.locationCenterCheck.CheckBoxToText = 1;
-            this.locationCenterCheck.CText = "右下角";
-            this.locationCenterCheck.Location = new Point(122, 75);
-            this.locationCenterCheck.Name = "chk_R_BottomRight";
-            this.locationCenterCheck.Tag = "0";
-            this.locationCenterCheck.CheckedChanged += new System.EventHandler(this.OptionCheckedChanged);
-            // hintLabel3: the left/right margin label
-            this.hintLabel3.AutoSize = true;
-            this.hintLabel3.Location = new Point(229, 76);
-            this.hintLabel3.Name = "lblLRMargins";
-            this.hintLabel3.Text = "右 边距：";
-            this.hintLabel3.Visible = false;
-            this.hintLabel3.MouseEnter += new System.EventHandler(this.ShowMarginTooltip);
-            this.hintLabel3.MouseLeave += new System.EventHandler(this.HideTooltip);
+            // lrMarginsLabel: the left/right margin label
+            this.lrMarginsLabel.AutoSize = true;
+            this.lrMarginsLabel.Location = new Point(229, 76);
+            this.lrMarginsLabel.Name = "lblLRMargins";
+            this.lrMarginsLabel.Text = "右 边距：";
+            this.lrMarginsLabel.Visible = false;
+            this.lrMarginsLabel.MouseEnter += new System.EventHandler(this.ShowMarginTooltip);
+            this.lrMarginsLabel.MouseLeave += new System.EventHandler(this.HideTooltip);
             // lrMarginsNumeric
             this.lrMarginsNumeric.Location = new Point(304, 73);
             this.lrMarginsNumeric.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });

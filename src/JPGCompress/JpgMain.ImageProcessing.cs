@@ -55,7 +55,7 @@ namespace JPGCompress
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Restore the idle state and show the list count. Failures are summed in errorCount.
-            imageBox.BackgroundImage = Properties.Resources.StartIcon();
+            startBox.BackgroundImage = Properties.Resources.StartIcon();
             SetBusyState(false);
             progressBar.Visible = false;
             statusLabel.Text = fileList.Items.Count.ToString();
@@ -154,10 +154,10 @@ namespace JPGCompress
                     {
                         Lsvwitem.ImageIndex = 2;
                     }
-                    if (whichWorkback!=null)
+                    if (activeListWorker!=null)
                     {
                         // The percentage is fixed. The path is passed as the progress user state.
-                        whichWorkback.ReportProgress(50, strfile);
+                        activeListWorker.ReportProgress(50, strfile);
                     }
 
                     AddItemSafe(Lsvwitem);
@@ -793,19 +793,19 @@ namespace JPGCompress
             // must alternate true and false, since false adds the handlers every time.
             if (isActive)
             {
-                imageBox.Cursor = Cursors.WaitCursor;
-                imageBox.Click -= StartCompression;
-                imageBox.MouseEnter -= OnTitleBoxEnter;
-                imageBox.MouseLeave -= OnTitleBoxLeave;
+                startBox.Cursor = Cursors.WaitCursor;
+                startBox.Click -= StartCompression;
+                startBox.MouseEnter -= OnTitleBoxEnter;
+                startBox.MouseLeave -= OnTitleBoxLeave;
                 fileList.ContextMenuStrip = null;
                 fileList.DragEnter -= HandleDragEnter;
             }
             else
             {
-                imageBox.Cursor = Cursors.Hand;
-                imageBox.Click += StartCompression;
-                imageBox.MouseEnter += OnTitleBoxEnter;
-                imageBox.MouseLeave += OnTitleBoxLeave;
+                startBox.Cursor = Cursors.Hand;
+                startBox.Click += StartCompression;
+                startBox.MouseEnter += OnTitleBoxEnter;
+                startBox.MouseLeave += OnTitleBoxLeave;
                 fileList.ContextMenuStrip = listContextMenu;
                 fileList.DragEnter += HandleDragEnter;
             }

@@ -12,9 +12,9 @@ namespace JPGCompress
 {
     public partial class JpgMain : Form
     {
-		private void HandleTitleBarMouseDown(object e, MouseEventArgs i)
+		private void HandleTitleBarMouseDown(object sender, MouseEventArgs e)
         {
-              if (i.Button == MouseButtons.Left && i.Clicks == 2) {
+              if (e.Button == MouseButtons.Left && e.Clicks == 2) {
 							try {
 								// Caps the maximized size to the working area of the screen the
 								// form is on. A failure is ignored and the toggle still happens.
@@ -29,21 +29,21 @@ namespace JPGCompress
 							return;
 
 			}
-			if (i.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized) {
-				Control control = e as Control;
+			if (e.Button == MouseButtons.Left && this.WindowState != FormWindowState.Maximized) {
+				Control control = sender as Control;
 				if (control == this.toolbarPanel) {
 					// Stores the negative grab offset. Clicking at X = 30 on the label at X = 100
 					// gives -130, so the move handler keeps that point under the cursor.
-					this.scrollPosition = new System.Drawing.Point(-i.X, -i.Y);
+					this.dragOffset = new System.Drawing.Point(-e.X, -e.Y);
 				}
 				else {
 					if (control == this.labTitle) {
-						this.scrollPosition = new System.Drawing.Point(-i.X - control.Location.X, -i.Y - control.Location.Y);
+						this.dragOffset = new System.Drawing.Point(-e.X - control.Location.X, -e.Y - control.Location.Y);
 					}
 				}
 				this.isDragging = true;
 			}
-			if (i.Button == MouseButtons.Left && this.WindowState == FormWindowState.Maximized)
+			if (e.Button == MouseButtons.Left && this.WindowState == FormWindowState.Maximized)
 			{
 				// Capture is released before the message is sent. SendMessage returns only after
 				// it is handled, so the state checked below is the result.
@@ -54,51 +54,51 @@ namespace JPGCompress
 			}
         }
 
-private void HandleTitleBarMouseUp(object e, MouseEventArgs i)
+private void HandleTitleBarMouseUp(object sender, MouseEventArgs e)
 {
 	this.isDragging = false;
 }
 
-private void HandleFormDragMouseMove(object e, MouseEventArgs i)
+private void HandleFormDragMouseMove(object sender, MouseEventArgs e)
 {
 	if (this.isDragging)
 	{
 		System.Drawing.Point mousePosition = Control.MousePosition;
 		// Screen cursor position plus the negative offset gives the form's top-left corner.
-		mousePosition.Offset(this.scrollPosition.X, this.scrollPosition.Y);
+		mousePosition.Offset(this.dragOffset.X, this.dragOffset.Y);
 		base.Location = mousePosition;
 	}
 }
 
-private void HandleListViewDrawItem(object e, DrawListViewItemEventArgs i)
+private void HandleListViewDrawItem(object sender, DrawListViewItemEventArgs e)
 {
 	this.RefreshListStatus();
 }
 
-private void HandleRefreshStatus(object e, EventArgs i)
+private void HandleRefreshStatus(object sender, EventArgs e)
 {
 	this.RefreshListStatus();
 }
 
-private void HandleListViewScroll(object e, ScrollEventArgs i)
+private void HandleListViewScroll(object sender, ScrollEventArgs e)
 {
-	this.fileList.SetScrollValue(i.NewValue);
+	this.fileList.SetScrollValue(e.NewValue);
 }
 
-private void HandleDragEnter(object e, DragEventArgs i)
+private void HandleDragEnter(object sender, DragEventArgs e)
 {
-	if (i.Data.GetDataPresent(DataFormats.FileDrop))
+	if (e.Data.GetDataPresent(DataFormats.FileDrop))
 	{
-		i.Effect = DragDropEffects.Copy;
+		e.Effect = DragDropEffects.Copy;
 		return;
 	}
-	i.Effect = DragDropEffects.None;
+	e.Effect = DragDropEffects.None;
 }
 
-private void HandleDragDrop(object e, DragEventArgs i)
+private void HandleDragDrop(object sender, DragEventArgs e)
 {
-	i.Data.GetData(DataFormats.FileDrop);
-	Array array = (Array)i.Data.GetData(DataFormats.FileDrop);
+	e.Data.GetData(DataFormats.FileDrop);
+	Array array = (Array)e.Data.GetData(DataFormats.FileDrop);
 	// items is refreshed from the list before the add starts, so it reflects the rows present
 	// beforehand.
 	items = new ListViewItem[this.fileList.Items.Count];
@@ -107,25 +107,25 @@ private void HandleDragDrop(object e, DragEventArgs i)
 	this.addFilesWorker.RunWorkerAsync(array);
 }
 
-private void HandleAfterLabelEdit(object e, LabelEditEventArgs i)
+private void HandleAfterLabelEdit(object sender, LabelEditEventArgs e)
 {
 	// SubItems[1] holds the full path. The edited label has no extension, so the original one is
 	// appended and a rename cannot change the file type.
-	string text = this.fileList.Items[i.Item].SubItems[1].Text;
-	string text2 = i.Label;
+	string text = this.fileList.Items[e.Item].SubItems[1].Text;
+	string text2 = e.Label;
 	// Label is null when the edit is cancelled or left unchanged. An empty name is refused as
 	// well.
 	if (text2 == null || text2 == "")
 	{
-		i.CancelEdit = true;
+		e.CancelEdit = true;
 		return;
 	}
-	text2 = i.Label + Path.GetExtension(text);
+	text2 = e.Label + Path.GetExtension(text);
 	// These characters match the list shown in the message.
 	if (text2.Contains(@"\") || text2.Contains("/") || text2.Contains("?") || text2.Contains("<") || text2.Contains(">") || text2.Contains(":") || text2.Contains("*") || text2.Contains("\"") || text2.Contains("|"))
 	{
 		DALMELINMessageBox.Show(LanguageOperation.ResStr("_A061") + "\n\n\\ / : * ? \" < > |", LanguageOperation.ResStr("_A001"));
-		i.CancelEdit = true;
+		e.CancelEdit = true;
 		return;
 	}
 	string text3 = Path.Combine(Path.GetDirectoryName(text), text2);
@@ -133,7 +133,7 @@ private void HandleAfterLabelEdit(object e, LabelEditEventArgs i)
 	if (File.Exists(text3))
 	{
 		DALMELINMessageBox.Show(LanguageOperation.ResStr("_A012"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-		i.CancelEdit = true;
+		e.CancelEdit = true;
 		return;
 	}
 	// An empty string means success. Only then is the stored path updated; the name column keeps
@@ -141,27 +141,27 @@ private void HandleAfterLabelEdit(object e, LabelEditEventArgs i)
 	string text4 = this.RenameFileOrDirectory(text, text2);
 	if (text4 != "")
 	{
-		i.CancelEdit = true;
+		e.CancelEdit = true;
 		DALMELINMessageBox.Show(text4, LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		return;
 	}
-	this.fileList.Items[i.Item].SubItems[1].Text = text3;
+	this.fileList.Items[e.Item].SubItems[1].Text = text3;
 }
 
-private void HandleExitClick(object e, EventArgs i)
+private void HandleExitClick(object sender, EventArgs e)
 {
 	// Environment.Exit ends the process at once, including any running workers and thread-pool
 	// items.
 	Environment.Exit(0);
 }
 
-private void OnNoOpClick(object e, EventArgs i)
+private void OnNoOpClick(object sender, EventArgs e)
 {
 }
 
-private void HandleLanguageMenuClick(object e, EventArgs i)
+private void HandleLanguageMenuClick(object sender, EventArgs e)
 {
-	ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)e;
+	ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)sender;
 	if (toolStripMenuItem.Name == "MenuLanguage_chs")
 	{
 		LanguageOperation.LanguageCode = "zh-Hans";
@@ -187,7 +187,7 @@ private void HandleLanguageMenuClick(object e, EventArgs i)
 	}
 }
 
-private void HandleFindClick(object e, EventArgs i)
+private void HandleFindClick(object sender, EventArgs e)
 {
 	Find find = new Find();
 	if (find.ShowDialog() == DialogResult.OK)
@@ -212,7 +212,7 @@ private void HandleFindClick(object e, EventArgs i)
 	}
 }
 
-private void HandleOpenFolderClick(object e, EventArgs i)
+private void HandleOpenFolderClick(object sender, EventArgs e)
 {
 	FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
 	folderBrowserDialog.Description = LanguageOperation.ResStr("_A014");
@@ -234,54 +234,54 @@ private void HandleOpenFolderClick(object e, EventArgs i)
 	}
 }
 
-private void HandleListViewKeyDown(object e, KeyEventArgs i)
+private void HandleListViewKeyDown(object sender, KeyEventArgs e)
 {
 	// Shortcuts act only while something is selected, so Ctrl+A does nothing on an empty
 	// selection.
 	if (this.fileList.SelectedItems.Count != 0)
 	{
-		if (i.KeyCode == Keys.Delete)
+		if (e.KeyCode == Keys.Delete)
 		{
-			this.RemoveSelectedItems(e, i);
+			this.RemoveSelectedItems(sender, e);
 		}
-		if (i.Control && i.KeyCode == Keys.A)
+		if (e.Control && e.KeyCode == Keys.A)
 		{
-			this.SelectAllItems(e, i);
+			this.SelectAllItems(sender, e);
 		}
 	}
 }
 
-private void HandleContextMenuOpening(object e, CancelEventArgs i)
+private void HandleContextMenuOpening(object sender, CancelEventArgs e)
 {
 	// Menu entries depend on the selection count: none, exactly one, or several.
 	if (this.fileList.SelectedItems.Count == 0)
 	{
-		this.contextMenuItem1.Visible = false;
-		this.contextMenuItem6.Visible = true;
-		this.contextMenuItem5.Visible = false;
-		this.contextMenuItem7.Visible = true;
-		this.contextMenuItem2.Visible = false;
-		this.contextMenuItem4.Visible = false;
-		this.contextMenuItem3.Visible = false;
+		this.previewMenuItem.Visible = false;
+		this.addImagesMenuItem.Visible = true;
+		this.selectAllMenuItem.Visible = false;
+		this.addFolderMenuItem.Visible = true;
+		this.removeMenuItem.Visible = false;
+		this.propertiesMenuItem.Visible = false;
+		this.renameMenuItem.Visible = false;
 		this.contextSeparator1.Visible = false;
 		this.contextSeparator2.Visible = false;
 		this.contextSeparator3.Visible = false;
 		this.contextSeparator4.Visible = false;
 		if (this.fileList.Items.Count > 1)
 		{
-			this.contextMenuItem5.Visible = true;
+			this.selectAllMenuItem.Visible = true;
 			this.contextSeparator2.Visible = true;
 		}
 	}
 	if (this.fileList.SelectedItems.Count == 1)
 	{
-		this.contextMenuItem1.Visible = true;
-		this.contextMenuItem6.Visible = true;
-		this.contextMenuItem5.Visible = true;
-		this.contextMenuItem7.Visible = true;
-		this.contextMenuItem2.Visible = true;
-		this.contextMenuItem4.Visible = true;
-		this.contextMenuItem3.Visible = true;
+		this.previewMenuItem.Visible = true;
+		this.addImagesMenuItem.Visible = true;
+		this.selectAllMenuItem.Visible = true;
+		this.addFolderMenuItem.Visible = true;
+		this.removeMenuItem.Visible = true;
+		this.propertiesMenuItem.Visible = true;
+		this.renameMenuItem.Visible = true;
 		this.contextSeparator1.Visible = true;
 		this.contextSeparator2.Visible = true;
 		this.contextSeparator3.Visible = true;
@@ -289,13 +289,13 @@ private void HandleContextMenuOpening(object e, CancelEventArgs i)
 	}
 	if (this.fileList.SelectedItems.Count > 1)
 	{
-		this.contextMenuItem1.Visible = false;
-		this.contextMenuItem6.Visible = false;
-		this.contextMenuItem5.Visible = true;
-		this.contextMenuItem7.Visible = false;
-		this.contextMenuItem2.Visible = true;
-		this.contextMenuItem4.Visible = false;
-		this.contextMenuItem3.Visible = false;
+		this.previewMenuItem.Visible = false;
+		this.addImagesMenuItem.Visible = false;
+		this.selectAllMenuItem.Visible = true;
+		this.addFolderMenuItem.Visible = false;
+		this.removeMenuItem.Visible = true;
+		this.propertiesMenuItem.Visible = false;
+		this.renameMenuItem.Visible = false;
 		this.contextSeparator1.Visible = false;
 		this.contextSeparator2.Visible = true;
 		this.contextSeparator3.Visible = false;
@@ -303,7 +303,7 @@ private void HandleContextMenuOpening(object e, CancelEventArgs i)
 	}
 }
 
-private void HandleViewImageClick(object e, EventArgs i)
+private void HandleViewImageClick(object sender, EventArgs e)
 {
 	if (this.fileList.SelectedItems.Count != 0)
 	{
@@ -329,7 +329,7 @@ private void HandleViewImageClick(object e, EventArgs i)
 	}
 }
 
-private void HandleAddFilesClick(object e, EventArgs i)
+private void HandleAddFilesClick(object sender, EventArgs e)
 {
 	this.fileDialog.FileName = "";
 	this.fileDialog.Filter = LanguageOperation.ResStr("_A015") + "|*.bmp;*.jpg;*.png";
@@ -353,7 +353,7 @@ private void HandleAddFilesClick(object e, EventArgs i)
 	this.statusLabel.Text = this.fileList.Items.Count.ToString();
 }
 
-private void SelectAllItems(object e, EventArgs i)
+private void SelectAllItems(object sender, EventArgs e)
 {
 	for (int j = 0; j < this.fileList.Items.Count; j++)
 	{
@@ -361,7 +361,7 @@ private void SelectAllItems(object e, EventArgs i)
 	}
 }
 
-private void RemoveSelectedItems(object e, EventArgs i)
+private void RemoveSelectedItems(object sender, EventArgs e)
 {
 	// When everything is selected, the list and the items snapshot are cleared in one step.
 	if (this.fileList.Items.Count == this.fileList.SelectedItems.Count)
@@ -390,12 +390,12 @@ private void RemoveSelectedItems(object e, EventArgs i)
 	this.statusLabel.Text = this.fileList.Items.Count.ToString();
 }
 
-private void HandleRenameClick(object e, EventArgs i)
+private void HandleRenameClick(object sender, EventArgs e)
 {
 	this.fileList.SelectedItems[0].BeginEdit();
 }
 
-private void HandleShowPropertiesClick(object e, EventArgs i)
+private void HandleShowPropertiesClick(object sender, EventArgs e)
 {
 	string text = this.fileList.SelectedItems[0].SubItems[1].Text;
 	if (this.RemoveItemIfMissing(text, this.fileList.SelectedIndices[0]))
@@ -411,9 +411,9 @@ private void HandleShowPropertiesClick(object e, EventArgs i)
 	}
 }
 
-private void HandleSearchDoWork(object e, DoWorkEventArgs i)
+private void HandleSearchDoWork(object sender, DoWorkEventArgs e)
 {
-	whichWorkback = this.scanWorker;
+	activeListWorker = this.scanWorker;
 	// The strip items belong to the UI thread, and DoWork runs on a worker thread.
 	this.Invoke((MethodInvoker)delegate
 	{
@@ -432,21 +432,21 @@ private void HandleSearchDoWork(object e, DoWorkEventArgs i)
 	this.BeginSearch(JpgMain.findDir, JpgMain.findfile);
 }
 
-private void HandleSearchProgressChanged(object e, ProgressChangedEventArgs i)
+private void HandleSearchProgressChanged(object sender, ProgressChangedEventArgs e)
 {
 	ToolStripStatusLabel toolStripStatusLabel = this.statusLabel;
 	string resStr = LanguageOperation.ResStr("_A016");
 	string str = " ";
-	int num = this.scrollOffset;
+	int num = this.searchProgressCount;
 	// Post-increment: the label shows the count before it is advanced.
-	this.scrollOffset = num + 1;
+	this.searchProgressCount = num + 1;
 	toolStripStatusLabel.Text = resStr + str + num;
 }
 
-private void HandleSearchCompleted(object e, RunWorkerCompletedEventArgs i)
+private void HandleSearchCompleted(object sender, RunWorkerCompletedEventArgs e)
 {
-	this.scrollOffset = 0;
-	whichWorkback = null;
+	this.searchProgressCount = 0;
+	activeListWorker = null;
 	this.outputSplitButton.Visible = false;
 	this.SetBusyState(false);
 	if (this.fileList.Items.Count > 0)
@@ -456,10 +456,10 @@ private void HandleSearchCompleted(object e, RunWorkerCompletedEventArgs i)
 	this.statusLabel.Text = this.fileList.Items.Count.ToString();
 }
 
-private void HandleAddFilesDoWork(object e, DoWorkEventArgs i)
+private void HandleAddFilesDoWork(object sender, DoWorkEventArgs e)
 {
-	Array array = (Array)i.Argument;
-	whichWorkback = this.addFilesWorker;
+	Array array = (Array)e.Argument;
+	activeListWorker = this.addFilesWorker;
 	foreach (string text in array)
 	{
 		FileInfo fileInfo = new FileInfo(text);
@@ -475,14 +475,14 @@ private void HandleAddFilesDoWork(object e, DoWorkEventArgs i)
 	}
 }
 
-private void HandleAddFilesProgressChanged(object e, ProgressChangedEventArgs i)
+private void HandleAddFilesProgressChanged(object sender, ProgressChangedEventArgs e)
 {
-	this.statusLabel.Text = i.UserState.ToString();
+	this.statusLabel.Text = e.UserState.ToString();
 }
 
-private void HandleAddFilesCompleted(object e, RunWorkerCompletedEventArgs i)
+private void HandleAddFilesCompleted(object sender, RunWorkerCompletedEventArgs e)
 {
-	whichWorkback = null;
+	activeListWorker = null;
 	if (this.fileList.Items.Count > 0)
 	{
 		this.fileList.HeaderStyle = ColumnHeaderStyle.Nonclickable;
@@ -494,7 +494,7 @@ private void HandleAddFilesCompleted(object e, RunWorkerCompletedEventArgs i)
 	this.SetBusyState(false);
 }
 
-private void HandleCompressDoWork(object e, DoWorkEventArgs i)
+private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 {
 	// The worker threads advance pendingTasks, so it must start at zero for each run.
 	pendingTasks = 0;
@@ -563,7 +563,7 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				}
 				if (this.compressWorker.CancellationPending)
 				{
-					i.Cancel = true;
+					e.Cancel = true;
 					break;
 				}
 				// The check runs after an item is processed. At k = 3 cancellation is requested,
@@ -690,7 +690,7 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				}
 				if (this.compressWorker.CancellationPending)
 				{
-					i.Cancel = true;
+					e.Cancel = true;
 					break;
 				}
 				if (!PubUtil.isreg)
@@ -790,7 +790,7 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 				}
 				if (this.compressWorker.CancellationPending)
 				{
-					i.Cancel = true;
+					e.Cancel = true;
 					break;
 				}
 				if (!PubUtil.isreg)
@@ -847,19 +847,19 @@ private void HandleCompressDoWork(object e, DoWorkEventArgs i)
 	}
 }
 
-private void HandleCompressProgressChanged(object e, ProgressChangedEventArgs i)
+private void HandleCompressProgressChanged(object sender, ProgressChangedEventArgs e)
 {
 	if (iMultithread == 0)
 	{
 		// ProgressPercentage carries the 1-based count of finished items, so subtracting 1 gives
 		// the row index. In the multithreaded path no row is updated here.
-		this.UpdateItemSafe((string[])i.UserState, i.ProgressPercentage - 1);
-		this.statusLabel.Text = i.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
-		this.progressBar.Value = i.ProgressPercentage;
+		this.UpdateItemSafe((string[])e.UserState, e.ProgressPercentage - 1);
+		this.statusLabel.Text = e.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
+		this.progressBar.Value = e.ProgressPercentage;
 		return;
 	}
-	this.statusLabel.Text = i.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
-	this.progressBar.Value = i.ProgressPercentage;
+	this.statusLabel.Text = e.ProgressPercentage.ToString() + "/" + this.progressBar.Maximum.ToString();
+	this.progressBar.Value = e.ProgressPercentage;
 }
 
 

@@ -20,7 +20,7 @@ namespace JPGCompress
 			savePath = "";
 			findDir = "";
 			findfile = "";
-			whichWorkback = null;
+			activeListWorker = null;
 			iMultithread = 0;
 			pendingTasks = 0;
 			isCompression = true;
@@ -96,11 +96,11 @@ namespace JPGCompress
             multithreadCheck.CText = LanguageOperation.ResStr("_A071");
             clipCheck.CText = LanguageOperation.ResStr("_A028");
             losslessCheck.CText = LanguageOperation.ResStr("_A029");
-            locationTopLeftCheck.CText = LanguageOperation.ResStr("_A040");
-            locationTopRightCheck.CText = LanguageOperation.ResStr("_A041");
-            locationBottomLeftCheck.CText = LanguageOperation.ResStr("_A042");
-            locationBottomRightCheck.CText = LanguageOperation.ResStr("_A043");
-            locationCenterCheck.CText = LanguageOperation.ResStr("_A044");
+            locationCenterCheck.CText = LanguageOperation.ResStr("_A040");
+            locationTopLeftCheck.CText = LanguageOperation.ResStr("_A041");
+            locationTopRightCheck.CText = LanguageOperation.ResStr("_A042");
+            locationBottomLeftCheck.CText = LanguageOperation.ResStr("_A043");
+            locationBottomRightCheck.CText = LanguageOperation.ResStr("_A044");
             watermarkCheck.CText = LanguageOperation.ResStr("_A054");
             keepExifCheck.CText = LanguageOperation.ResStr("_A077");
         }
@@ -112,22 +112,22 @@ namespace JPGCompress
             // The tip hides by itself after 3 seconds and shows 200 ms after the pointer arrives.
             toolTip.AutoPopDelay = 3000;
             toolTip.InitialDelay = 200;
-            // The tip shown depends on the text the location logic last put on hintLabel4 or
-            // hintLabel3. With any other text no tip appears.
-            if (c.Name == "lblTBMargins" && hintLabel4.Text == LanguageOperation.ResStr("_A045"))
+            // The tip shown depends on the text the location logic last put on tbMarginsLabel or
+            // lrMarginsLabel. With any other text no tip appears.
+            if (c.Name == "lblTBMargins" && tbMarginsLabel.Text == LanguageOperation.ResStr("_A045"))
                 toolTip.Show(LanguageOperation.ResStr("_A049"), c);
-            if (c.Name == "lblTBMargins" && hintLabel4.Text == LanguageOperation.ResStr("_A046"))
+            if (c.Name == "lblTBMargins" && tbMarginsLabel.Text == LanguageOperation.ResStr("_A046"))
                 toolTip.Show(LanguageOperation.ResStr("_A050"), c);
-            if (c.Name == "lblLRMargins" && hintLabel3.Text == LanguageOperation.ResStr("_A047"))
+            if (c.Name == "lblLRMargins" && lrMarginsLabel.Text == LanguageOperation.ResStr("_A047"))
                 toolTip.Show(LanguageOperation.ResStr("_A051"), c);
-            if (c.Name == "lblLRMargins" && hintLabel3.Text == LanguageOperation.ResStr("_A048"))
+            if (c.Name == "lblLRMargins" && lrMarginsLabel.Text == LanguageOperation.ResStr("_A048"))
                 toolTip.Show(LanguageOperation.ResStr("_A052"), c);
             if (c.Name == "btnPreview")
             {
                 toolTip.Show(LanguageOperation.ResStr("_A055"), c);
                 // The browse button gets a border while the preview button is hovered. HideTooltip
                 // clears it again.
-                browseButton.FlatAppearance.BorderSize = 1;
+                previewButton.FlatAppearance.BorderSize = 1;
             }
             labTitle.Focus();
         }
@@ -136,7 +136,7 @@ namespace JPGCompress
         private void HideTooltip(object sender, EventArgs e)
         {
             toolTip.Hide(sender as Control);
-            browseButton.FlatAppearance.BorderSize = 0;
+            previewButton.FlatAppearance.BorderSize = 0;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -235,17 +235,17 @@ namespace JPGCompress
                         bmp = Set.OpacityImage(opacity, bmp);
                     }
                     // The tests run in order, so if several boxes are checked the last one wins.
-                    // If none is checked, the previous watermarkLocation stays. Top left is 0 and
-                    // centre is 4.
-                    if (locationTopLeftCheck.Checked)
-                        watermarkLocation = 0;
-                    if (locationTopRightCheck.Checked)
-                        watermarkLocation = 1;
-                    if (locationBottomLeftCheck.Checked)
-                        watermarkLocation = 2;
-                    if (locationBottomRightCheck.Checked)
-                        watermarkLocation = 3;
+                    // If none is checked, the previous watermarkLocation stays. Centre is 0 and
+                    // bottom right is 4.
                     if (locationCenterCheck.Checked)
+                        watermarkLocation = 0;
+                    if (locationTopLeftCheck.Checked)
+                        watermarkLocation = 1;
+                    if (locationTopRightCheck.Checked)
+                        watermarkLocation = 2;
+                    if (locationBottomLeftCheck.Checked)
+                        watermarkLocation = 3;
+                    if (locationBottomRightCheck.Checked)
                         watermarkLocation = 4;
                     watermar_TB_Margins = (int)tbMarginsNumeric.Value;
                     watermar_LR_Margins = (int)lrMarginsNumeric.Value;
@@ -280,8 +280,8 @@ namespace JPGCompress
             this.resizeCheck.Enabled = value;
             this.clipCheck.Enabled = value;
             this.compressCheck.Enabled = value;
-            this.actionButton1.Enabled = value;
-            this.startButton.Enabled = value;
+            this.resizeHelpButton.Enabled = value;
+            this.watermarkApplyButton.Enabled = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -315,8 +315,8 @@ namespace JPGCompress
                 savePathGroup.Height = 86;
                 savePathBox.Visible = false;
                 savePathButton.Visible = false;
-                hintLabel14.Visible = true;
-                hintLabel14.Text = LanguageOperation.ResStr("_A075");
+                saveModeHintLabel.Visible = true;
+                saveModeHintLabel.Text = LanguageOperation.ResStr("_A075");
                 configIni.IniWriteValue("Save", "saveMode", "1", "utf-8");
                 saveMode = 1;
             }
@@ -329,8 +329,8 @@ namespace JPGCompress
                     savePathGroup.Height = 86;
                     savePathBox.Visible = false;
                     savePathButton.Visible = false;
-                    hintLabel14.Visible = true;
-                    hintLabel14.Text = LanguageOperation.ResStr("_A074");
+                    saveModeHintLabel.Visible = true;
+                    saveModeHintLabel.Text = LanguageOperation.ResStr("_A074");
                 }
                 else
                 {
@@ -341,7 +341,7 @@ namespace JPGCompress
                         savePathGroup.Height = 90;
                         savePathBox.Visible = true;
                         savePathButton.Visible = true;
-                        hintLabel14.Visible = false;
+                        saveModeHintLabel.Visible = false;
                         // 选择保存路径
                         FolderBrowserDialog dialog = new FolderBrowserDialog();
                         dialog.Description = LanguageOperation.ResStr("_A011");
@@ -363,9 +363,9 @@ namespace JPGCompress
                         {
                             bool isSelect = ((RadioButton)sender).Checked;
 
-                            hintLabel16.Visible = isSelect;
+                            widthLabel.Visible = isSelect;
                             resizeWidthBox.Visible = isSelect;
-                            sizeSeparatorLabel.Visible = isSelect;
+                            heightLabel.Visible = isSelect;
                             resizeHeightBox.Visible = isSelect;
                             // Values that don't belong to the selected resize mode are stored as
                             // 0.
@@ -384,7 +384,7 @@ namespace JPGCompress
                             bool isSelect = (sender as RadioButton).Checked;
 
                             resizePercentBox.Visible = isSelect;
-                            hintLabel15.Visible = isSelect;
+                            percentSignLabel.Visible = isSelect;
                             resizePercentage = percentSizeRadio.Checked && int.TryParse(resizePercentBox.Text.Trim(), out int percent) ? percent : 0;
                             configIni.IniWriteValue("chkResize", "chkResize", "per", "utf-8");
                             configIni.IniWriteValue("chkResize", "resizePercentage", resizePercentage.ToString(), "utf-8");
@@ -485,13 +485,13 @@ namespace JPGCompress
                 {
                     // Only the first box handled while all Tags are "0" gets the mark. Changes
                     // made further down in the same pass are not marked.
-                    if (locationTopRightCheck.Tag.ToString() == "0" && locationBottomLeftCheck.Tag.ToString() == "0" &&
-                        locationBottomRightCheck.Tag.ToString() == "0" && locationCenterCheck.Tag.ToString() == "0" && locationTopLeftCheck.Tag.ToString() == "0")
+                    if (locationTopLeftCheck.Tag.ToString() == "0" && locationTopRightCheck.Tag.ToString() == "0" &&
+                        locationBottomLeftCheck.Tag.ToString() == "0" && locationBottomRightCheck.Tag.ToString() == "0" && locationCenterCheck.Tag.ToString() == "0")
                         (source as dalmelinCheckBox).Tag = "1";
                     // Clearing the last checked box checks it again and returns before the Tags
                     // are reset, so a location is always selected.
-                    if (!locationTopRightCheck.Checked && !locationBottomLeftCheck.Checked &&
-                        !locationBottomRightCheck.Checked && !locationCenterCheck.Checked && !locationTopLeftCheck.Checked)
+                    if (!locationTopLeftCheck.Checked && !locationTopRightCheck.Checked &&
+                        !locationBottomLeftCheck.Checked && !locationBottomRightCheck.Checked && !locationCenterCheck.Checked)
                     {
                         (source as dalmelinCheckBox).Checked = true;
                         return;
@@ -499,62 +499,62 @@ namespace JPGCompress
 
 
                     //当点击中间选择时
-                    if (source.Name == "chk_R_Center" && locationTopLeftCheck.Tag.ToString() == "1")
+                    if (source.Name == "chk_R_Center" && locationCenterCheck.Tag.ToString() == "1")
                     {
 
                         // The centre position hides both margin inputs and their labels and stores
                         // location 0.
-                        this.hintLabel4.Visible = hintLabel3.Visible = tbMarginsNumeric.Visible = lrMarginsNumeric.Visible = false;
+                        this.tbMarginsLabel.Visible = lrMarginsLabel.Visible = tbMarginsNumeric.Visible = lrMarginsNumeric.Visible = false;
                         configIni.IniWriteValue("chkWatermark", "watermarkLocation", "0", "utf-8");
                         watermarkLocation = 0;
                     }
 
-                    if (source.Name != "chk_R_Center" && locationTopLeftCheck.Tag.ToString() != "1")
+                    if (source.Name != "chk_R_Center" && locationCenterCheck.Tag.ToString() != "1")
                     {
-                        hintLabel4.Visible = hintLabel3.Visible = tbMarginsNumeric.Visible = lrMarginsNumeric.Visible = true;
+                        tbMarginsLabel.Visible = lrMarginsLabel.Visible = tbMarginsNumeric.Visible = lrMarginsNumeric.Visible = true;
                     }
 
-                    // hintLabel4 and hintLabel3 switch between resource texts for top/bottom and
+                    // tbMarginsLabel and lrMarginsLabel switch between resource texts for top/bottom and
                     // left/right. ShowMarginTooltip picks its tip by comparing against these same
                     // texts.
-                    if (source.Name.Contains("Top") && (locationTopRightCheck.Tag.ToString() == "1" || locationBottomLeftCheck.Tag.ToString() == "1"))
-                        hintLabel4.Text = LanguageOperation.ResStr("_A045");
+                    if (source.Name.Contains("Top") && (locationTopLeftCheck.Tag.ToString() == "1" || locationTopRightCheck.Tag.ToString() == "1"))
+                        tbMarginsLabel.Text = LanguageOperation.ResStr("_A045");
 
-                    if (source.Name.Contains("Bot") && (locationBottomRightCheck.Tag.ToString() == "1" || locationCenterCheck.Tag.ToString() == "1"))
-                        hintLabel4.Text = LanguageOperation.ResStr("_A046");
+                    if (source.Name.Contains("Bot") && (locationBottomLeftCheck.Tag.ToString() == "1" || locationBottomRightCheck.Tag.ToString() == "1"))
+                        tbMarginsLabel.Text = LanguageOperation.ResStr("_A046");
 
-                    if (source.Name.Contains("Left") && (locationTopRightCheck.Tag.ToString() == "1" || locationBottomRightCheck.Tag.ToString() == "1"))
-                        hintLabel3.Text = LanguageOperation.ResStr("_A047");
+                    if (source.Name.Contains("Left") && (locationTopLeftCheck.Tag.ToString() == "1" || locationBottomLeftCheck.Tag.ToString() == "1"))
+                        lrMarginsLabel.Text = LanguageOperation.ResStr("_A047");
 
-                    if (source.Name.Contains("Rig") && (locationBottomLeftCheck.Tag.ToString() == "1" || locationCenterCheck.Tag.ToString() == "1"))
-                        hintLabel3.Text = LanguageOperation.ResStr("_A048");
+                    if (source.Name.Contains("Rig") && (locationTopRightCheck.Tag.ToString() == "1" || locationBottomRightCheck.Tag.ToString() == "1"))
+                        lrMarginsLabel.Text = LanguageOperation.ResStr("_A048");
 
                     // Boxes that are still checked and carry no "1" mark are cleared.
-                    if (source.Name != "chk_R_Center" && locationTopLeftCheck.Checked && locationTopLeftCheck.Tag.ToString() == "0")
-                        locationTopLeftCheck.Checked = false;
-                    if (source.Name != "chk_R_TopLeft" && locationTopRightCheck.Checked && locationTopRightCheck.Tag.ToString() == "0")
-                        locationTopRightCheck.Checked = false;
-                    if (source.Name != "chk_R_TopRight" && locationBottomLeftCheck.Checked && locationBottomLeftCheck.Tag.ToString() == "0")
-                        locationBottomLeftCheck.Checked = false;
-                    if (source.Name != "chk_R_BottomLeft" && locationBottomRightCheck.Checked && locationBottomRightCheck.Tag.ToString() == "0")
-                        locationBottomRightCheck.Checked = false;
-                    if (source.Name != "chk_R_BottomRight" && locationCenterCheck.Checked && locationCenterCheck.Tag.ToString() == "0")
+                    if (source.Name != "chk_R_Center" && locationCenterCheck.Checked && locationCenterCheck.Tag.ToString() == "0")
                         locationCenterCheck.Checked = false;
+                    if (source.Name != "chk_R_TopLeft" && locationTopLeftCheck.Checked && locationTopLeftCheck.Tag.ToString() == "0")
+                        locationTopLeftCheck.Checked = false;
+                    if (source.Name != "chk_R_TopRight" && locationTopRightCheck.Checked && locationTopRightCheck.Tag.ToString() == "0")
+                        locationTopRightCheck.Checked = false;
+                    if (source.Name != "chk_R_BottomLeft" && locationBottomLeftCheck.Checked && locationBottomLeftCheck.Tag.ToString() == "0")
+                        locationBottomLeftCheck.Checked = false;
+                    if (source.Name != "chk_R_BottomRight" && locationBottomRightCheck.Checked && locationBottomRightCheck.Tag.ToString() == "0")
+                        locationBottomRightCheck.Checked = false;
 
-                    locationTopLeftCheck.Tag = locationTopRightCheck.Tag = locationBottomLeftCheck.Tag = locationBottomRightCheck.Tag = locationCenterCheck.Tag = "0";
+                    locationCenterCheck.Tag = locationTopLeftCheck.Tag = locationTopRightCheck.Tag = locationBottomLeftCheck.Tag = locationBottomRightCheck.Tag = "0";
                     // The stored location is taken from the name of the box that raised the event.
-                    getwatermark(source.Name);
+                    SaveWatermarkLocation(source.Name);
                 }
             }
             labTitle.Focus();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void getwatermark(string wmark)
+        public void SaveWatermarkLocation(string checkBoxName)
         {
             // Any name not listed below, including the centre box, falls through and stores 0.
             string loc = "0";
-            switch (wmark)
+            switch (checkBoxName)
             {
                 case "chk_R_TopLeft":
                     loc = "1";
@@ -582,49 +582,49 @@ namespace JPGCompress
             // The option boxes and both action buttons stay disabled, and the buttons hidden,
             // until AnimatePanelHeight has used up the whole delta.
             ControlEnabled(false);
-            // currentIndex holds the signed distance still to travel. A positive value grows the
+            // slideDistanceLeft holds the signed distance still to travel. A positive value grows the
             // form and a negative one shrinks it.
-            currentIndex = delta;
+            slideDistanceLeft = delta;
             Timer frame_timer = new Timer();
             // A Windows Forms timer cannot tick faster than the system timer allows, so the
             // 10-pixel step sets the pace more than this 1 ms interval.
             frame_timer.Interval = 1;
             frame_timer.Tick += new EventHandler(AnimatePanelHeight);
             frame_timer.Start();
-            startButton.Visible = actionButton1.Visible = multithreadCheck.Visible = false;
+            watermarkApplyButton.Visible = resizeHelpButton.Visible = multithreadCheck.Visible = false;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void AnimatePanelHeight(object sender, EventArgs e)
         {
-            // Each tick moves the height at most 10 pixels and takes that much off currentIndex. A
+            // Each tick moves the height at most 10 pixels and takes that much off slideDistanceLeft. A
             // delta of 25 resizes by 10, 10 and then 5.
-            if (currentIndex > 0)
+            if (slideDistanceLeft > 0)
             {
-                if (currentIndex > 10)
+                if (slideDistanceLeft > 10)
                 {
                     this.Height = this.Height + 10;
-                    currentIndex = currentIndex - 10;
+                    slideDistanceLeft = slideDistanceLeft - 10;
                 }
                 else
                 {
-                    this.Height = this.Height + currentIndex;
-                    currentIndex = 0;
+                    this.Height = this.Height + slideDistanceLeft;
+                    slideDistanceLeft = 0;
                 }
             }
-            else if (currentIndex < 0)
+            else if (slideDistanceLeft < 0)
             {
-                if (currentIndex < -10)
+                if (slideDistanceLeft < -10)
                 {
                     this.Height = this.Height - 10;
-                    currentIndex = currentIndex + 10;
+                    slideDistanceLeft = slideDistanceLeft + 10;
                 }
                 else
                 {
-                    // currentIndex is negative here, so adding it shrinks the form by the last few
+                    // slideDistanceLeft is negative here, so adding it shrinks the form by the last few
                     // pixels.
-                    this.Height = this.Height + currentIndex;
-                    currentIndex = 0;
+                    this.Height = this.Height + slideDistanceLeft;
+                    slideDistanceLeft = 0;
                 }
             }
             else
@@ -634,7 +634,7 @@ namespace JPGCompress
                 // The options come back only once the remaining distance is zero, so they stay
                 // locked for the whole slide.
                 ControlEnabled(true);
-                startButton.Visible = actionButton1.Visible = multithreadCheck.Visible = true;
+                watermarkApplyButton.Visible = resizeHelpButton.Visible = multithreadCheck.Visible = true;
             }
         }
 

@@ -33,44 +33,44 @@ namespace JPGCompress
         /// Each settings handler writes the INI first and then updates the field, so the INI keeps
         /// the value as the box shows it.
         /// </summary>
-        private void OnClipBottomChanged(object e, EventArgs i)
+        private void OnClipBottomChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("Clip", "clipBottom", clipBottomBox.Value.ToString(), "utf-8");
             clipBottom = int.Parse(clipBottomBox.Value.ToString());
         }
-        private void OnClipLeftChanged(object e, EventArgs i)
+        private void OnClipLeftChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("Clip", "clipLeft", clipLeftBox.Value.ToString(), "utf-8");
             clipLeft = int.Parse(clipLeftBox.Value.ToString());
         }
 
-        private void OnClipRightChanged(object e, EventArgs i)
+        private void OnClipRightChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("Clip", "clipRight", clipRightBox.Value.ToString(), "utf-8");
             clipRight = int.Parse(clipRightBox.Value.ToString());
         }
 
 
-        private void OnOpacityChanged(object e, EventArgs i)
+        private void OnOpacityChanged(object sender, EventArgs e)
         {
             // Opacity is stored as raw text, and no field is updated; the watermark reads
             // opacityTextBox.Text when it is applied.
             configIni.IniWriteValue("chkWatermark", "txtOpacity", opacityTextBox.Text, "utf-8");
         }
 
-        private void OnMarginsTbChanged(object e, EventArgs i)
+        private void OnMarginsTbChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkWatermark", "TB_Margins", tbMarginsNumeric.Value.ToString(), "utf-8");
             watermar_TB_Margins = (int)tbMarginsNumeric.Value;
         }
 
-        private void OnMarginsLrChanged(object e, EventArgs i)
+        private void OnMarginsLrChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkWatermark", "LR_Margins", lrMarginsNumeric.Value.ToString(), "utf-8");
             watermar_LR_Margins = (int)lrMarginsNumeric.Value;
         }
 
-        private void OnBrowseFolderClick(object e, EventArgs i)
+        private void OnBrowseFolderClick(object sender, EventArgs e)
         {
             FolderBrowserDialog fbd = new FolderBrowserDialog();
             fbd.Description = LanguageOperation.ResStr("_A014");
@@ -132,7 +132,7 @@ namespace JPGCompress
             return Matched;
         }
 
-        private void OnOpenFilesClick(object e, EventArgs i)
+        private void OnOpenFilesClick(object sender, EventArgs e)
         {
             fileDialog.FileName = "";
             fileDialog.Filter = LanguageOperation.ResStr("_A015") + "|*.bmp;*.jpg;*.png";
@@ -160,31 +160,31 @@ namespace JPGCompress
         }
 
 
-        private void OnKeepExifChanged(object e, EventArgs i)
+        private void OnKeepExifChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("keepExif", "keepExif", keepExifCheck.Checked.ToString(), "utf-8");
             keepExif = keepExifCheck.Checked;
         }
 
-        private void OnResizeWidthChanged(object e, EventArgs i)
+        private void OnResizeWidthChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkResize", "resizeWidth", resizeWidthBox.Value.ToString(), "utf-8");
             resizeWidth = int.Parse(resizeWidthBox.Value.ToString());
         }
 
-        private void OnResizeHeightChanged(object e, EventArgs i)
+        private void OnResizeHeightChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkResize", "resizeHeight", resizeHeightBox.Value.ToString(), "utf-8");
             resizeHeight = int.Parse(resizeHeightBox.Value.ToString());
         }
 
-        private void OnResizePercentageChanged(object e, EventArgs i)
+        private void OnResizePercentageChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkResize", "resizePercentage", resizePercentBox.Text.ToString(), "utf-8");
             int.TryParse(resizePercentBox.Text.Trim(), out resizePercentage);
         }
 
-        private void OnRemoveSelectedClick(object e, EventArgs i)
+        private void OnRemoveSelectedClick(object sender, EventArgs e)
         {
             // An empty list also takes this branch, since 0 == 0. The snapshot is dropped together
             // with the items.
@@ -216,7 +216,7 @@ namespace JPGCompress
             statusLabel.Text = fileList.Items.Count.ToString();
         }
 
-        private void OnClearAllClick(object e, EventArgs i)
+        private void OnClearAllClick(object sender, EventArgs e)
         {
             // Selects every item so the shared removal logic below sees the whole list as the
             // selection.
@@ -252,7 +252,7 @@ namespace JPGCompress
             statusLabel.Text = fileList.Items.Count.ToString();
         }
 
-        private void OnQualityChanged(object e, EventArgs i)
+        private void OnQualityChanged(object sender, EventArgs e)
         {
             int percentage;
             // Lossless forces 100 whatever the slider says.
@@ -309,13 +309,13 @@ namespace JPGCompress
 
 
 
-        private void OnWatermarkApplyMouseUp(object e, MouseEventArgs i)
+        private void OnWatermarkApplyMouseUp(object sender, MouseEventArgs e)
         {
             // Opacity is passed as the raw text from the box.
             WaterSet(watermarkImageBox.Text, opacityTextBox.Text);
         }
 
-        private void OnWatermarkApplyClick(object e, EventArgs i)
+        private void OnWatermarkApplyClick(object sender, EventArgs e)
         {
             WaterSet(watermarkImageBox.Text, opacityTextBox.Text);
         }
@@ -323,7 +323,7 @@ namespace JPGCompress
 
 
 
-        private void OnRegisterClick(object e, EventArgs i)
+        private void OnRegisterClick(object sender, EventArgs e)
         {
             frmReg fe = new frmReg();
             fe.Owner = this.FindForm();
@@ -333,7 +333,7 @@ namespace JPGCompress
             fe.ShowDialog();
             this.Enabled = true;
         }
-        private void OnContactQqClick(object e, EventArgs i)
+        private void OnContactQqClick(object sender, EventArgs e)
         {
             string qq = "12345678";
             string aa = "http://wpa.qq.com/msgrd?v=3&uin=" + qq + "&site=qq&menu=yes";

@@ -17,7 +17,7 @@ namespace JPGCompress
 
     public partial class JpgMain : Form
     {
-        private int currentIndex;
+        private int slideDistanceLeft;
         public string firstImagePath = "";
         /// <summary>
         /// The settings file lives next to the executable.
@@ -32,7 +32,7 @@ namespace JPGCompress
         public static bool keepExif = true;
         public static string findDir;
         public static string findfile;
-        public static BackgroundWorker whichWorkback;
+        public static BackgroundWorker activeListWorker;
         public static int iMultithread;
         private static int pendingTasks;
         public static bool isCompression = false;
@@ -58,14 +58,14 @@ namespace JPGCompress
         public static System.Drawing.Bitmap watermarImage;
         public const int SW_SHOW = 5;
         public const uint SEE_MASK_INVOKEIDLIST = 12;
-        private Point scrollPosition = new Point(0, 0);
+        private Point dragOffset = new Point(0, 0);
         private bool isDragging = false;
         public static string strADUrl;
         public static string dialogTitle;
         public static string dialogMessage;
         public static bool IsHaveUpdate;
         public static string log;
-        private int scrollOffset = 0;
+        private int searchProgressCount = 0;
         public static uint SIF_RANGE;
         public static uint SIF_PAGE;
         public static uint SIF_POS;
@@ -79,22 +79,22 @@ namespace JPGCompress
         private IContainer components = null;
         private ImageList imageList;
         private System.Windows.Forms.ContextMenuStrip listContextMenu;
-        private ToolStripMenuItem contextMenuItem1;
+        private ToolStripMenuItem previewMenuItem;
         private ToolStripSeparator contextSeparator1;
-        private ToolStripMenuItem contextMenuItem2;
+        private ToolStripMenuItem removeMenuItem;
         private ToolStripSeparator contextSeparator2;
-        private ToolStripMenuItem contextMenuItem3;
-        private ToolStripMenuItem contextMenuItem4;
-        private ToolStripMenuItem contextMenuItem5;
+        private ToolStripMenuItem renameMenuItem;
+        private ToolStripMenuItem propertiesMenuItem;
+        private ToolStripMenuItem selectAllMenuItem;
         private System.ComponentModel.BackgroundWorker addFilesWorker;
-        private ToolStripMenuItem contextMenuItem6;
+        private ToolStripMenuItem addImagesMenuItem;
         private ToolStripSeparator contextSeparator3;
         private System.Windows.Forms.OpenFileDialog fileDialog;
-        private PictureBox imageBox;
+        private PictureBox startBox;
         private System.ComponentModel.BackgroundWorker compressWorker;
-        private ToolStripMenuItem contextMenuItem7;
+        private ToolStripMenuItem addFolderMenuItem;
         private ToolStripSeparator contextSeparator4;
-        private PictureBox spareBox;
+        private PictureBox bottomLogoBox;
         private System.ComponentModel.BackgroundWorker scanWorker;
         private Panel toolbarPanel;
         private PictureBox minimizeBox;
@@ -103,42 +103,42 @@ namespace JPGCompress
         private PictureBox logoBox;
         public System.Windows.Forms.Label labTitle;
         private Panel titlePanel;
-        private System.Windows.Forms.Label statusLabel2;
+        private System.Windows.Forms.Label dropHintLabel;
         private FileListView fileList;
         private ColumnHeader nameColumn;
         private ColumnHeader pathColumn;
         private ColumnHeader sizeColumn;
         private ColumnHeader statusColumn;
         private Panel bottomPanel;
-        private System.Windows.Forms.Button startButton;
+        private System.Windows.Forms.Button watermarkApplyButton;
         private System.Windows.Forms.Timer refreshTimer;
         private ZZYvScrollbar listScrollbar;
         private Panel optionsPanel;
         private Panel watermarkPanel;
         private GroupBox sourceGroup;
-        private System.Windows.Forms.Button browseButton;
-        private System.Windows.Forms.Label hintLabel1;
-        private System.Windows.Forms.Label hintLabel2;
+        private System.Windows.Forms.Button previewButton;
+        private System.Windows.Forms.Label opacityLabel;
+        private System.Windows.Forms.Label opacityPercentLabel;
         private DALMELINTextBox opacityTextBox;
-        private dalmelinCheckBox locationTopLeftCheck;
-        private System.Windows.Forms.Label hintLabel3;
-        private System.Windows.Forms.Label hintLabel4;
+        private dalmelinCheckBox locationCenterCheck;
+        private System.Windows.Forms.Label lrMarginsLabel;
+        private System.Windows.Forms.Label tbMarginsLabel;
         private NumericUpDown tbMarginsNumeric;
         private NumericUpDown lrMarginsNumeric;
         private System.Windows.Forms.Button watermarkButton;
-        private dalmelinCheckBox locationCenterCheck;
-        private DALMELINTextBox watermarkImageBox;
         private dalmelinCheckBox locationBottomRightCheck;
+        private DALMELINTextBox watermarkImageBox;
         private dalmelinCheckBox locationBottomLeftCheck;
         private dalmelinCheckBox locationTopRightCheck;
+        private dalmelinCheckBox locationTopLeftCheck;
         private Panel resizePanel;
         private Panel clipPanel;
         private GroupBox resizeGroup;
-        private System.Windows.Forms.Label hintLabel5;
-        private System.Windows.Forms.Label hintLabel6;
-        private System.Windows.Forms.Label hintLabel7;
-        private System.Windows.Forms.Label hintLabel8;
-        private System.Windows.Forms.Label hintLabel9;
+        private System.Windows.Forms.Label clipUnitLabel;
+        private System.Windows.Forms.Label clipLeftLabel;
+        private System.Windows.Forms.Label clipTopLabel;
+        private System.Windows.Forms.Label clipRightLabel;
+        private System.Windows.Forms.Label clipBottomLabel;
         private NumericUpDown clipLeftBox;
         private NumericUpDown clipTopBox;
         private NumericUpDown clipRightBox;
@@ -147,10 +147,10 @@ namespace JPGCompress
         private GroupBox qualityGroup;
         private System.Windows.Forms.Label qualityLabel;
         private dalmelinCheckBox losslessCheck;
-        private System.Windows.Forms.Label hintLabel10;
-        private System.Windows.Forms.Label hintLabel11;
-        private System.Windows.Forms.Label hintLabel12;
-        private System.Windows.Forms.Label hintLabel13;
+        private System.Windows.Forms.Label qualityHintLabel;
+        private System.Windows.Forms.Label highQualityLabel;
+        private System.Windows.Forms.Label mediumQualityLabel;
+        private System.Windows.Forms.Label lowQualityLabel;
         private TrackBar qualityTrackBar;
         private GroupBox clipGroup;
         private dalmelinCheckBox keepExifCheck;
@@ -160,23 +160,23 @@ namespace JPGCompress
         private dalmelinCheckBox compressCheck;
         private GroupBox savePathGroup;
         private System.Windows.Forms.Button savePathButton;
-        private System.Windows.Forms.Label hintLabel14;
+        private System.Windows.Forms.Label saveModeHintLabel;
         private DALMELINTextBox savePathBox;
         private System.Windows.Forms.RadioButton saveMode3Radio;
         private System.Windows.Forms.RadioButton saveMode2Radio;
         private System.Windows.Forms.RadioButton saveMode1Radio;
         private dalmelinCheckBox multithreadCheck;
-        private System.Windows.Forms.Button actionButton1;
-        private System.Windows.Forms.Button actionButton2;
+        private System.Windows.Forms.Button resizeHelpButton;
+        private System.Windows.Forms.Button addImagesButton;
         private GroupBox watermarkGroup;
-        private System.Windows.Forms.Button actionButton3;
-        private System.Windows.Forms.Label hintLabel15;
+        private System.Windows.Forms.Button addFolderButton;
+        private System.Windows.Forms.Label percentSignLabel;
         private DALMELINTextBox resizePercentBox;
         private System.Windows.Forms.RadioButton percentSizeRadio;
         private System.Windows.Forms.RadioButton customSizeRadio;
-        private System.Windows.Forms.Label hintLabel16;
+        private System.Windows.Forms.Label widthLabel;
         private NumericUpDown resizeWidthBox;
-        private System.Windows.Forms.Label hintLabel17;
+        private System.Windows.Forms.Label ratioHintLabel;
         private NumericUpDown resizeHeightBox;
         private ToolTip toolTip;
         private Panel statusPanel;
@@ -188,13 +188,13 @@ namespace JPGCompress
         private Panel previewPanel;
         private Panel settingsPanel;
         private GroupBox toolbarGroup;
-        private System.Windows.Forms.Button actionButton4;
-        private System.Windows.Forms.Button actionButton5;
-        private System.Windows.Forms.Button actionButton6;
-        private System.Windows.Forms.Button actionButton7;
-        private System.Windows.Forms.Button actionButton8;
+        private System.Windows.Forms.Button findButton;
+        private System.Windows.Forms.Button removeButton;
+        private System.Windows.Forms.Button clearListButton;
+        private System.Windows.Forms.Button registerButton;
+        private System.Windows.Forms.Button contactButton;
         private ToolStripStatusLabel infoLabel;
-        private System.Windows.Forms.Button actionButton9;
+        private System.Windows.Forms.Button exitButton;
         private Panel footerPanel;
         private FolderBrowserDialog folderDialog;
 
@@ -221,15 +221,15 @@ namespace JPGCompress
             // The update check runs synchronously in the constructor, before any control exists,
             // so form creation waits for it to return.
             IsHaveUpdate = Updater.CheckUpdateSimple(appUrl, "update_c.xml");
-            this.scrollPosition = new Point(0, 0);
+            this.dragOffset = new Point(0, 0);
             this.isDragging = false;
-            this.scrollOffset = 0;
+            this.searchProgressCount = 0;
             this.SB_THUMBPOSITION = 4;
             this.SB_VERT = 1;
             this.WM_VSCROLL = 0x115;
             this.components = null;
             this.firstImagePath = "";
-            this.currentIndex = 0;
+            this.slideDistanceLeft = 0;
             keepExif = true;
             savePath = "";
             this.InitializeComponent();
@@ -482,27 +482,27 @@ namespace JPGCompress
                 this.watermarkCheck.Checked = isWatermark;
                 this.watermarkPanel.Enabled = isWatermark;
                 watermarkLocation = int.Parse(this.configIni.IniReadValue("chkWatermark", "watermarkLocation", "", "utf-8", 30));
-                // Locations 0 to 4 are top-left, top-right, bottom-left, bottom-right and centre.
+                // Locations 0 to 4 are centre, top-left, top-right, bottom-left and bottom-right.
                 // Any other value checks no location box.
                 if (watermarkLocation == 0)
                 {
-                    this.locationTopLeftCheck.Checked = true;
+                    this.locationCenterCheck.Checked = true;
                 }
                 else if (watermarkLocation == 1)
                 {
-                    this.locationTopRightCheck.Checked = true;
+                    this.locationTopLeftCheck.Checked = true;
                 }
                 else if (watermarkLocation == 2)
                 {
-                    this.locationBottomLeftCheck.Checked = true;
+                    this.locationTopRightCheck.Checked = true;
                 }
                 else if (watermarkLocation == 3)
                 {
-                    this.locationBottomRightCheck.Checked = true;
+                    this.locationBottomLeftCheck.Checked = true;
                 }
                 else if (watermarkLocation == 4)
                 {
-                    this.locationCenterCheck.Checked = true;
+                    this.locationBottomRightCheck.Checked = true;
                 }
                 watermar_TB_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "TB_Margins", "", "utf-8", 100));
                 watermar_LR_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "LR_Margins", "", "utf-8", 100));
@@ -592,7 +592,7 @@ namespace JPGCompress
                 // count is reset for the new run.
                 items = new ListViewItem[this.fileList.Items.Count];
                 this.fileList.Items.CopyTo(items, 0);
-                this.imageBox.BackgroundImage = (Image)Properties.Resources.PauseIcon();
+                this.startBox.BackgroundImage = (Image)Properties.Resources.PauseIcon();
 
                 this.SetBusyState(true);
                 // The progress bar is only prepared when iMultithread is 0.
@@ -640,7 +640,7 @@ namespace JPGCompress
         {
             PictureBox box = sender as PictureBox;
             // The start/pause box uses BackgroundImage, while the title buttons use Image.
-            if (box == this.imageBox)
+            if (box == this.startBox)
             {
                 
                 box.BackgroundImage = (Image) Properties.Resources.StartHoverIcon();
@@ -668,7 +668,7 @@ namespace JPGCompress
         private void OnTitleBoxLeave(object sender, EventArgs e)
         {
             PictureBox box = sender as PictureBox;
-            if (box == this.imageBox)
+            if (box == this.startBox)
             {
                 
                 box.BackgroundImage = (Image) Properties.Resources.StartIcon();

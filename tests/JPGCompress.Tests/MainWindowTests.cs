@@ -134,7 +134,7 @@ namespace JPGCompress.Tests
             {
                 // Once from the toolbar, once from the list menu.
                 ToolStripItem menuItem = Find<ListView>(window, "fileList").ContextMenuStrip.Items["cMenuAddF"];
-                foreach (Action add in new Action[] { Find<Button>(window, "actionButton3").PerformClick, menuItem.PerformClick })
+                foreach (Action add in new Action[] { Find<Button>(window, "addFolderButton").PerformClick, menuItem.PerformClick })
                 {
                     RunAndWait(window, "addFilesWorker", () => Answering(window, f => ChooseFolder(f, dir), add));
                 }
@@ -171,7 +171,7 @@ namespace JPGCompress.Tests
                             // The question whether to clear the list first.
                             f.DialogResult = DialogResult.OK;
                         }
-                    }, Find<Button>(window, "actionButton4").PerformClick));
+                    }, Find<Button>(window, "findButton").PerformClick));
                 }
                 finally
                 {
@@ -191,7 +191,7 @@ namespace JPGCompress.Tests
             {
                 AddFolder(window, dir);
                 Find<RadioButton>(window, "saveMode2Radio").PerformClick();
-                PictureBox start = Find<PictureBox>(window, "imageBox");
+                PictureBox start = Find<PictureBox>(window, "startBox");
                 RunAndWait(window, "compressWorker", () => typeof(Control).GetMethod("OnClick", Private).Invoke(start, new object[] { EventArgs.Empty }));
                 ListView list = Find<ListView>(window, "fileList");
                 foreach (string name in new[] { "x_Jc", "y_Jc" })
@@ -215,7 +215,7 @@ namespace JPGCompress.Tests
                 {
                     AddFolder(window, dir);
                     Find<dalmelinCheckBox>(window, "compressCheck").Checked = false;
-                    PictureBox start = Find<PictureBox>(window, "imageBox");
+                    PictureBox start = Find<PictureBox>(window, "startBox");
                     // A failed row ends with a message box, which is closed.
                     Answering(window, f => f.Close(), () => RunAndWait(window, "compressWorker", () => typeof(Control).GetMethod("OnClick", Private).Invoke(start, new object[] { EventArgs.Empty })));
                     Assert.Equal(LanguageOperation.ResStr("_A017"), Find<ListView>(window, "fileList").Items[0].SubItems[3].Text);
@@ -243,7 +243,7 @@ namespace JPGCompress.Tests
                     JpgMain.savePath = "";
                     AddFolder(window, dir);
                     Answering(window, f => ChooseFolder(f, target), Find<RadioButton>(window, "saveMode3Radio").PerformClick);
-                    PictureBox start = Find<PictureBox>(window, "imageBox");
+                    PictureBox start = Find<PictureBox>(window, "startBox");
                     RunAndWait(window, "compressWorker", () => typeof(Control).GetMethod("OnClick", Private).Invoke(start, new object[] { EventArgs.Empty }));
                     Assert.Equal(Path.Combine(target, "z.jpg"), Find<ListView>(window, "fileList").Items[0].SubItems[1].Text);
                     Assert.True(File.Exists(Path.Combine(target, "z.jpg")));
@@ -328,11 +328,11 @@ namespace JPGCompress.Tests
                 ContextMenuStrip menu = Find<ListView>(window, "fileList").ContextMenuStrip;
                 language.DropDownItems["MenuLanguage_eng"].PerformClick();
                 Assert.Equal("Batch image processing", Find<Label>(window, "labTitle").Text);
-                Assert.Equal("Add images", Find<Button>(window, "actionButton2").Text);
+                Assert.Equal("Add images", Find<Button>(window, "addImagesButton").Text);
                 Assert.Equal("Image quality", Find<GroupBox>(window, "qualityGroup").Text);
                 Assert.Equal("Add images", menu.Items["cMenuAdd"].Text);
                 language.DropDownItems["MenuLanguage_chs"].PerformClick();
-                Assert.Equal("添加图片", Find<Button>(window, "actionButton2").Text);
+                Assert.Equal("添加图片", Find<Button>(window, "addImagesButton").Text);
                 Assert.Equal("添加图片", menu.Items["cMenuAdd"].Text);
             }
         }
@@ -360,7 +360,7 @@ namespace JPGCompress.Tests
                 {
                     list.Items[i].Selected = true;
                 }
-                Find<Button>(window, "actionButton5").PerformClick();
+                Find<Button>(window, "removeButton").PerformClick();
                 Assert.Equal(5, list.Items.Count);
                 Assert.Equal(4, bar.Maximum);
                 Assert.False(bar.Visible);
