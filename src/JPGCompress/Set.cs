@@ -188,13 +188,13 @@ namespace JPGCompress
 
         private void picClose_MouseEnter(object sender, EventArgs e)
         {
-            picClose.Image = (Image)JPGCompress.Properties.Resources.GetOnCloseImage();
+            picClose.Image = JPGCompress.Properties.Resources.GetOnCloseImage();
             picClose.BackColor = Color.White;
         }
 
         private void picClose_MouseLeave(object sender, EventArgs e)
         {
-            picClose.Image = (Image)JPGCompress.Properties.Resources.GetOffCloseImage();
+            picClose.Image = JPGCompress.Properties.Resources.GetOffCloseImage();
             picClose.BackColor = Color.WhiteSmoke;
         }
 
@@ -437,7 +437,7 @@ namespace JPGCompress
             }
             if (rb == rbCustom)
             {
-                bool flag = (sender as RadioButton).Checked;
+                bool flag = rb.Checked;
                 lblWidth.Visible = flag;
                 resizeWidthSet.Visible = flag;
                 lblHeight.Visible = flag;
@@ -445,7 +445,7 @@ namespace JPGCompress
             }
             if (rb == rbPercentage)
             {
-                bool flag = (sender as RadioButton).Checked;
+                bool flag = rb.Checked;
                 txtPercentage.Visible = flag;
                 lblPercentage.Visible = flag;
                 return;
@@ -532,7 +532,7 @@ namespace JPGCompress
                 // Nested calls see that mark and leave the tags alone.
                 if (chk_R_Center.Tag.ToString() == "0" && chk_R_TopLeft.Tag.ToString() == "0" && chk_R_BottomLeft.Tag.ToString() == "0" && chk_R_BottomRight.Tag.ToString() == "0" && chk_R_TopRight.Tag.ToString()=="0")
                 {
-                    (ctr as dalmelinCheckBox).Tag = "1";
+                    ctr.Tag = "1";
                 }
                 // Unchecking the only checked box is undone by re-checking it, so one position
                 // always stays selected. This returns before the tags are reset, so the next
