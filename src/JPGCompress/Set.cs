@@ -546,19 +546,17 @@ namespace JPGCompress
                 // labels are hidden.
                 if (ctr.Name == "chk_R_Center" && chk_R_Center.Tag.ToString() == "1")
                 {
-                    Control lbl1 = lblTBMargins; Control lbl2 = lblLRMargins; Control lbl3 = num_TBMargins;
                     num_LRMargins.Visible = false;
-                    lbl3.Visible = false;
-                    lbl2.Visible = false;
-                    lbl1.Visible = false;
+                    num_TBMargins.Visible = false;
+                    lblLRMargins.Visible = false;
+                    lblTBMargins.Visible = false;
                 }
                 if (ctr.Name != "chk_R_Center" && chk_R_Center.Tag.ToString() != "1")
                 {
-                    Control lbl1 = lblTBMargins; Control lbl2 = lblLRMargins; Control lbl3 = num_TBMargins;
                     num_LRMargins.Visible = true;
-                    lbl3.Visible = true;
-                    lbl2.Visible = true;
-                    lbl1.Visible = true;
+                    num_TBMargins.Visible = true;
+                    lblLRMargins.Visible = true;
+                    lblTBMargins.Visible = true;
                 }
                 // The margin labels switch between top/bottom and left/right to name the edge
                 // nearest the chosen corner. Name fragments "Top", "Bot", "Left" and "Rig" select
@@ -624,10 +622,9 @@ namespace JPGCompress
             tmr.Interval = 1;
             tmr.Tick += new EventHandler(tmr_Tick);
             tmr.Start();
-            Button button1 = btnOK; Button button2 = btnCancel;
             chkMultithread.Visible = false;
-            button2.Visible = false;
-            button1.Visible = false;
+            btnCancel.Visible = false;
+            btnOK.Visible = false;
         }
 
         void tmr_Tick(object sender, EventArgs e)
@@ -664,10 +661,9 @@ namespace JPGCompress
             {
                 (sender as Timer).Enabled = false;
                 groupBoxEnabled(true);
-                Button button1 = btnOK; Button button2 = btnCancel;
                 chkMultithread.Visible = true;
-                button2.Visible = true;
-                button1.Visible = true;
+                btnCancel.Visible = true;
+                btnOK.Visible = true;
             }
         }
 
