@@ -139,7 +139,7 @@ namespace JPGCompress
             keepExifCbox.CText = LanguageOperation.ResStr("_A077");
         }
 
-        private void toolTip1_Popup(object sender, EventArgs e)
+        private void showToolTip_MouseEnter(object sender, EventArgs e)
         {
             Control ctrl = sender as Control;
             toolTip1.AutoPopDelay = 3000;
@@ -172,7 +172,7 @@ namespace JPGCompress
             // Moves focus to the title so the control under the mouse shows no focus rectangle.
             labTitle.Focus();
         }
-        private void toolTip1_Popup1(object sender, EventArgs e)
+        private void hideToolTip_MouseLeave(object sender, EventArgs e)
         {
             toolTip1.Hide(sender as Control);
             btnPreview.FlatAppearance.BorderSize = 0;
@@ -274,13 +274,13 @@ namespace JPGCompress
             DALMELINMessageBox.Show(LanguageOperation.ResStr("_A039"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void picDrag_DragDrop(object sender, DragEventArgs e)
+        private void txtImagePath_DragDrop(object sender, DragEventArgs e)
         {
             string[] path = (string[])e.Data.GetData(DataFormats.FileDrop);
             txtImagePath.Text = path[0];
         }
 
-        private void picDrag_DragEnter(object sender, DragEventArgs e)
+        private void txtImagePath_DragEnter(object sender, DragEventArgs e)
         {
             string[] path = (string[])e.Data.GetData(DataFormats.FileDrop);
             // Only the first dropped path's extension is checked, and only a single dropped file
@@ -1129,9 +1129,9 @@ namespace JPGCompress
             this.btnPreview.Size = new System.Drawing.Size(28, 28);
             this.btnPreview.TabIndex = 26;
             this.btnPreview.UseVisualStyleBackColor = true;
-            this.btnPreview.MouseLeave += new System.EventHandler(this.toolTip1_Popup1);
+            this.btnPreview.MouseLeave += new System.EventHandler(this.hideToolTip_MouseLeave);
             this.btnPreview.Click += new System.EventHandler(this.btnPreview_Click);
-            this.btnPreview.MouseEnter += new System.EventHandler(this.toolTip1_Popup);
+            this.btnPreview.MouseEnter += new System.EventHandler(this.showToolTip_MouseEnter);
             // 
             // lblOpacity
             // 
@@ -1201,8 +1201,8 @@ namespace JPGCompress
             this.lblLRMargins.Size = new System.Drawing.Size(60, 17);
             this.lblLRMargins.TabIndex = 71;
             this.lblLRMargins.Text = "右 边距：";
-            this.lblLRMargins.MouseLeave += new System.EventHandler(this.toolTip1_Popup1);
-            this.lblLRMargins.MouseEnter += new System.EventHandler(this.toolTip1_Popup);
+            this.lblLRMargins.MouseLeave += new System.EventHandler(this.hideToolTip_MouseLeave);
+            this.lblLRMargins.MouseEnter += new System.EventHandler(this.showToolTip_MouseEnter);
             // 
             // lblTBMargins
             // 
@@ -1213,8 +1213,8 @@ namespace JPGCompress
             this.lblTBMargins.Size = new System.Drawing.Size(60, 17);
             this.lblTBMargins.TabIndex = 70;
             this.lblTBMargins.Text = "下 边距：";
-            this.lblTBMargins.MouseLeave += new System.EventHandler(this.toolTip1_Popup1);
-            this.lblTBMargins.MouseEnter += new System.EventHandler(this.toolTip1_Popup);
+            this.lblTBMargins.MouseLeave += new System.EventHandler(this.hideToolTip_MouseLeave);
+            this.lblTBMargins.MouseEnter += new System.EventHandler(this.showToolTip_MouseEnter);
             // 
             // num_TBMargins
             // 
@@ -1288,8 +1288,8 @@ namespace JPGCompress
             this.txtImagePath.Name = "txtImagePath";
             this.txtImagePath.Size = new System.Drawing.Size(333, 23);
             this.txtImagePath.TabIndex = 38;
-            this.txtImagePath.DragDrop += new System.Windows.Forms.DragEventHandler(this.picDrag_DragDrop);
-            this.txtImagePath.DragEnter += new System.Windows.Forms.DragEventHandler(this.picDrag_DragEnter);
+            this.txtImagePath.DragDrop += new System.Windows.Forms.DragEventHandler(this.txtImagePath_DragDrop);
+            this.txtImagePath.DragEnter += new System.Windows.Forms.DragEventHandler(this.txtImagePath_DragEnter);
             // 
             // chk_R_BottomLeft
             // 
