@@ -330,8 +330,8 @@ namespace JPGCompress
         private void btnPreview_Click(object sender, EventArgs e)
         {
             labTitle.Focus();
-            string qualityImagePath = txtImagePath.Text.Trim();
-            if (!System.IO.File.Exists(qualityImagePath))
+            string watermarkPath = txtImagePath.Text.Trim();
+            if (!System.IO.File.Exists(watermarkPath))
             {
                 DALMELINMessageBox.Show(LanguageOperation.ResStr("_A056"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -340,7 +340,7 @@ namespace JPGCompress
             {
                 // Opacity uses the same percent scale as check(): 50 gives alp 0.5. At exactly 100
                 // the bitmap is used unchanged.
-                Bitmap bmp = new Bitmap(qualityImagePath);
+                Bitmap bmp = new Bitmap(watermarkPath);
                 string opacity = txtOpacity.Text.Trim();
                 float alp = float.Parse(opacity)/100;
                 if (alp !=1)
