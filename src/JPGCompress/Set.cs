@@ -437,17 +437,17 @@ namespace JPGCompress
             }
             if (rb == rbCustom)
             {
-                bool flag = rb.Checked;
-                lblWidth.Visible = flag;
-                resizeWidthSet.Visible = flag;
-                lblHeight.Visible = flag;
-                resizeHeightSet.Visible = flag;
+                bool visible = rb.Checked;
+                lblWidth.Visible = visible;
+                resizeWidthSet.Visible = visible;
+                lblHeight.Visible = visible;
+                resizeHeightSet.Visible = visible;
             }
             if (rb == rbPercentage)
             {
-                bool flag = rb.Checked;
-                txtPercentage.Visible = flag;
-                lblPercentage.Visible = flag;
+                bool visible = rb.Checked;
+                txtPercentage.Visible = visible;
+                lblPercentage.Visible = visible;
                 return;
             }
         }
