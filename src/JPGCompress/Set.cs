@@ -705,10 +705,10 @@ namespace JPGCompress
                 }
                 if (rbCustom.Checked)
                 {
-                    int Width = (int)resizeWidthSet.Value;
-                    int Height = (int)resizeHeightSet.Value;
+                    int width = (int)resizeWidthSet.Value;
+                    int height = (int)resizeHeightSet.Value;
                     // Only both being 0 is rejected, so width or height alone may be 0.
-                    if (Width < 1 && Height < 1)
+                    if (width < 1 && height < 1)
                     {
                         DALMELINMessageBox.Show(LanguageOperation.ResStr("_A033"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
