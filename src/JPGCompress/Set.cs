@@ -905,7 +905,7 @@ namespace JPGCompress
         public static Bitmap OpacityImage(float opacity, Bitmap bmp)
         {
             // Drawing works from a copy, and the copy is disposed before returning.
-            Bitmap m_Bitmap = new Bitmap(bmp);
+            Bitmap copy = new Bitmap(bmp);
             bmp.Dispose();
             float[][] matrixItems ={
                     new float[] {1, 0, 0, 0, 0},
@@ -918,10 +918,10 @@ namespace JPGCompress
             imgAttr.SetColorMatrix(colorMatrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
             // The target is a new default-format bitmap that starts fully transparent, so the
             // scaled alpha is kept.
-            Bitmap resultBitmap = new Bitmap(m_Bitmap.Width, m_Bitmap.Height);
+            Bitmap resultBitmap = new Bitmap(copy.Width, copy.Height);
             Graphics gc = Graphics.FromImage(resultBitmap);
-            gc.DrawImage(m_Bitmap, new Rectangle(0, 0, m_Bitmap.Width, m_Bitmap.Height), 0, 0, m_Bitmap.Width, m_Bitmap.Height, GraphicsUnit.Pixel, imgAttr);
-            m_Bitmap.Dispose();
+            gc.DrawImage(copy, new Rectangle(0, 0, copy.Width, copy.Height), 0, 0, copy.Width, copy.Height, GraphicsUnit.Pixel, imgAttr);
+            copy.Dispose();
             gc.Dispose();
             imgAttr.Dispose();
             return resultBitmap;
