@@ -815,11 +815,11 @@ namespace JPGCompress
         {
             ShellExecuteInfo info = new ShellExecuteInfo();
             // cbSize must hold the struct size before the call. The "properties" verb with
-            // SEE_MASK_INVOKEIDLIST opens the shell's file properties dialog, and 5 is SW_SHOW.
+            // SEE_MASK_INVOKEIDLIST opens the shell's file properties dialog.
             info.cbSize = Marshal.SizeOf(info);
             info.lpVerb = "properties";
             info.lpFile = Filename;
-            info.nShow = 0x5;
+            info.nShow = SW_SHOW;
             info.fMask = SEE_MASK_INVOKEIDLIST;
             ShellExecuteEx(ref info);
         }

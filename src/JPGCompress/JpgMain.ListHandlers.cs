@@ -97,7 +97,6 @@ private void HandleDragEnter(object sender, DragEventArgs e)
 
 private void HandleDragDrop(object sender, DragEventArgs e)
 {
-	e.Data.GetData(DataFormats.FileDrop);
 	Array array = (Array)e.Data.GetData(DataFormats.FileDrop);
 	// items is refreshed from the list before the add starts, so it reflects the rows present
 	// beforehand.
@@ -111,26 +110,26 @@ private void HandleAfterLabelEdit(object sender, LabelEditEventArgs e)
 {
 	// SubItems[1] holds the full path. The edited label has no extension, so the original one is
 	// appended and a rename cannot change the file type.
-	string text = this.fileList.Items[e.Item].SubItems[1].Text;
-	string text2 = e.Label;
+	string oldPath = this.fileList.Items[e.Item].SubItems[1].Text;
+	string newName = e.Label;
 	// Label is null when the edit is cancelled or left unchanged. An empty name is refused as
 	// well.
-	if (text2 == null || text2 == "")
+	if (newName == null || newName == "")
 	{
 		e.CancelEdit = true;
 		return;
 	}
-	text2 = e.Label + Path.GetExtension(text);
+	newName = e.Label + Path.GetExtension(oldPath);
 	// These characters match the list shown in the message.
-	if (text2.Contains(@"\") || text2.Contains("/") || text2.Contains("?") || text2.Contains("<") || text2.Contains(">") || text2.Contains(":") || text2.Contains("*") || text2.Contains("\"") || text2.Contains("|"))
+	if (newName.Contains(@"\") || newName.Contains("/") || newName.Contains("?") || newName.Contains("<") || newName.Contains(">") || newName.Contains(":") || newName.Contains("*") || newName.Contains("\"") || newName.Contains("|"))
 	{
 		DALMELINMessageBox.Show(LanguageOperation.ResStr("_A061") + "\n\n\\ / : * ? \" < > |", LanguageOperation.ResStr("_A001"));
 		e.CancelEdit = true;
 		return;
 	}
-	string text3 = Path.Combine(Path.GetDirectoryName(text), text2);
+	string newPath = Path.Combine(Path.GetDirectoryName(oldPath), newName);
 	// An existing file is never overwritten by a rename.
-	if (File.Exists(text3))
+	if (File.Exists(newPath))
 	{
 		DALMELINMessageBox.Show(LanguageOperation.ResStr("_A012"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		e.CancelEdit = true;
@@ -138,14 +137,14 @@ private void HandleAfterLabelEdit(object sender, LabelEditEventArgs e)
 	}
 	// An empty string means success. Only then is the stored path updated; the name column keeps
 	// the edited text because the edit is not cancelled.
-	string text4 = this.RenameFileOrDirectory(text, text2);
-	if (text4 != "")
+	string exceptionString = this.RenameFileOrDirectory(oldPath, newName);
+	if (exceptionString != "")
 	{
 		e.CancelEdit = true;
-		DALMELINMessageBox.Show(text4, LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+		DALMELINMessageBox.Show(exceptionString, LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		return;
 	}
-	this.fileList.Items[e.Item].SubItems[1].Text = text3;
+	this.fileList.Items[e.Item].SubItems[1].Text = newPath;
 }
 
 private void HandleExitClick(object sender, EventArgs e)
@@ -221,15 +220,12 @@ private void HandleOpenFolderClick(object sender, EventArgs e)
 		items = new ListViewItem[this.fileList.Items.Count];
 		this.fileList.Items.CopyTo(items, 0);
 		this.SetBusyState(true);
-		string[] array2;
 		// The folder is wrapped in a one-element array so it takes the same path as dropped items,
 		// where directories are searched.
-		Array data = array2 = new string[]
+		Array array = new string[]
 		{
 			folderBrowserDialog.SelectedPath
 		};
-		Array array = array2;
-		array = data;
 		this.addFilesWorker.RunWorkerAsync(array);
 	}
 }
@@ -307,22 +303,22 @@ private void HandleViewImageClick(object sender, EventArgs e)
 {
 	if (this.fileList.SelectedItems.Count != 0)
 	{
-		string text = this.fileList.SelectedItems[0].SubItems[1].Text;
+		string path = this.fileList.SelectedItems[0].SubItems[1].Text;
 		// Continues only when RemoveItemIfMissing returns true for the selected path.
-		if (this.RemoveItemIfMissing(text, this.fileList.SelectedIndices[0]))
+		if (this.RemoveItemIfMissing(path, this.fileList.SelectedIndices[0]))
 		{
 			try
 			{
 				ProcessStartInfo processStartInfo = new ProcessStartInfo();
 				processStartInfo.FileName = "rundll32.exe";
-				processStartInfo.Arguments = "C:\\WINDOWS\\System32\\shimgvw.dll,ImageView_Fullscreen " + text;
+				processStartInfo.Arguments = "C:\\WINDOWS\\System32\\shimgvw.dll,ImageView_Fullscreen " + path;
 				Process.Start(processStartInfo);
 				return;
 			}
 			catch
 			{
 				// If the viewer cannot be started, the file opens with its default shell handler.
-				Process.Start(text);
+				Process.Start(path);
 				return;
 			}
 		}
@@ -342,8 +338,7 @@ private void HandleAddFilesClick(object sender, EventArgs e)
 		string[] fileNames = this.fileDialog.FileNames;
 		for (int j = 0; j < fileNames.Length; j++)
 		{
-			string orgfilepath = fileNames[j];
-			this.AddImageFile(orgfilepath);
+			this.AddImageFile(fileNames[j]);
 		}
 	}
 	if (this.fileList.Items.Count > 0)
@@ -371,7 +366,6 @@ private void RemoveSelectedItems(object sender, EventArgs e)
 	}
 	else
 	{
-		ListView.SelectedIndexCollection selectedIndices = this.fileList.SelectedIndices;
 		this.fileList.BeginUpdate();
 		foreach (ListViewItem listViewItem in this.fileList.SelectedItems)
 		{
@@ -397,15 +391,15 @@ private void HandleRenameClick(object sender, EventArgs e)
 
 private void HandleShowPropertiesClick(object sender, EventArgs e)
 {
-	string text = this.fileList.SelectedItems[0].SubItems[1].Text;
-	if (this.RemoveItemIfMissing(text, this.fileList.SelectedIndices[0]))
+	string path = this.fileList.SelectedItems[0].SubItems[1].Text;
+	if (this.RemoveItemIfMissing(path, this.fileList.SelectedIndices[0]))
 	{
 		JpgMain.ShellExecuteInfo shellExecuteInfo = default(JpgMain.ShellExecuteInfo);
 		// ShellExecuteEx requires cbSize set to the structure's size before the call.
 		shellExecuteInfo.cbSize = Marshal.SizeOf(shellExecuteInfo);
 		shellExecuteInfo.lpVerb = "properties";
-		shellExecuteInfo.lpFile = text;
-		shellExecuteInfo.nShow = 5;
+		shellExecuteInfo.lpFile = path;
+		shellExecuteInfo.nShow = JpgMain.SW_SHOW;
 		shellExecuteInfo.fMask = JpgMain.SEE_MASK_INVOKEIDLIST;
 		JpgMain.ShellExecuteEx(ref shellExecuteInfo);
 	}
@@ -434,13 +428,8 @@ private void HandleSearchDoWork(object sender, DoWorkEventArgs e)
 
 private void HandleSearchProgressChanged(object sender, ProgressChangedEventArgs e)
 {
-	ToolStripStatusLabel toolStripStatusLabel = this.statusLabel;
-	string resStr = LanguageOperation.ResStr("_A016");
-	string str = " ";
-	int num = this.searchProgressCount;
 	// Post-increment: the label shows the count before it is advanced.
-	this.searchProgressCount = num + 1;
-	toolStripStatusLabel.Text = resStr + str + num;
+	this.statusLabel.Text = LanguageOperation.ResStr("_A016") + " " + this.searchProgressCount++;
 }
 
 private void HandleSearchCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -460,17 +449,17 @@ private void HandleAddFilesDoWork(object sender, DoWorkEventArgs e)
 {
 	Array array = (Array)e.Argument;
 	activeListWorker = this.addFilesWorker;
-	foreach (string text in array)
+	foreach (string path in array)
 	{
-		FileInfo fileInfo = new FileInfo(text);
+		FileInfo fileInfo = new FileInfo(path);
 		// A directory path has the Directory flag set and is searched rather than added as a file.
 		if ((fileInfo.Attributes & FileAttributes.Directory) != 0)
 		{
-			this.BeginSearch(text);
+			this.BeginSearch(path);
 		}
 		else
 		{
-			this.AddImageFile(text);
+			this.AddImageFile(path);
 		}
 	}
 }
@@ -498,52 +487,52 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 {
 	// The worker threads advance pendingTasks, so it must start at zero for each run.
 	pendingTasks = 0;
-	int num = items.Length;
+	int itemCount = items.Length;
 	if (saveMode == 1)
 	{
 		if (iMultithread == 0)
 		{
-			int num2 = 0;
+			int processed = 0;
 			ListViewItem[] array = items;
 			for (int k = 0; k < array.Length; k++)
 			{
 				ListViewItem listViewItem = array[k];
-				string text = listViewItem.SubItems[1].Text;
-				string text2 = text;
-				string text3 = Path.GetExtension(text).Replace(".", "").ToLower();
-				string text4 = listViewItem.SubItems[2].Text;
+				string oldPath = listViewItem.SubItems[1].Text;
+				string newPath = oldPath;
+				string extend = Path.GetExtension(oldPath).Replace(".", "").ToLower();
+				string oldSize = listViewItem.SubItems[2].Text;
 				// After an earlier run the size column holds "(old)→ new". Keeping only the text
 				// after the arrow stops sizes piling up, e.g. "(2 MB)→ 800 KB" becomes " 800 KB".
-				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
+				oldSize = (oldSize.Contains("→") ? oldSize.Substring(oldSize.IndexOf("→") + 1) : oldSize);
 				// CompressPic takes the target by ref, so the path read for the size and report
 				// below is whatever it leaves there.
-				text2 = (isCompression ? Path.ChangeExtension(text2, ".jpg") : text2);
-				string text5 = CompressPic(text, ref text2, lQuality);
-				num2++;
-				if (text5 == "")
+				newPath = (isCompression ? Path.ChangeExtension(newPath, ".jpg") : newPath);
+				string exceptionString = CompressPic(oldPath, ref newPath, lQuality);
+				processed++;
+				if (exceptionString == "")
 				{
 					// A non-jpg source is deleted only after a successful conversion, since the
 					// output has a different name. If the delete fails, the original is kept and
 					// the result still counts as success.
-					if (text3 != "jpg" && isCompression)
+					if (extend != "jpg" && isCompression)
 					{
 						try
 						{
-							File.Delete(text);
+							File.Delete(oldPath);
 						}
 						catch
 						{
 						}
 					}
-					FileInfo fileInfo = new FileInfo(text2);
+					FileInfo fileInfo = new FileInfo(newPath);
 					
 						// For a jpg source the path is unchanged, so name and path are sent empty
 						// and only size and status carry news.
-						this.compressWorker.ReportProgress(num2, new string[]
+						this.compressWorker.ReportProgress(processed, new string[]
 						{
-							(text3 != "jpg") ? Path.GetFileNameWithoutExtension(text2) : "",
-							(text3 != "jpg") ? text2 : "",
-							"(" + text4 + ")→ " + this.ByteConversionGBMBKB(fileInfo.Length),
+							(extend != "jpg") ? Path.GetFileNameWithoutExtension(newPath) : "",
+							(extend != "jpg") ? newPath : "",
+							"(" + oldSize + ")→ " + this.ByteConversionGBMBKB(fileInfo.Length),
 							LanguageOperation.ResStr("_A017")
 						});
 					
@@ -553,12 +542,12 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 					errorCount++;
 					// On failure only the fourth field, the error text from CompressPic, is
 					// filled.
-					this.compressWorker.ReportProgress(num2, new string[]
+					this.compressWorker.ReportProgress(processed, new string[]
 					{
 						"",
 						"",
 						"",
-						text5
+						exceptionString
 					});
 				}
 				if (this.compressWorker.CancellationPending)
@@ -584,44 +573,44 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 		else
 		{
 			// Thread count scales with batch size: 4 by default, 6 above 2000 items, 8 above 5000.
-			int num3 = 4;
-			if (num > 2000)
+			int threadCount = 4;
+			if (itemCount > 2000)
 			{
-				num3 = 6;
+				threadCount = 6;
 			}
-			if (num > 5000)
+			if (itemCount > 5000)
 			{
-				num3 = 8;
+				threadCount = 8;
 			}
-			List<List<int>> list = new List<List<int>>();
-			for (int l = 0; l < num3; l++)
+			List<List<int>> threadLists = new List<List<int>>();
+			for (int l = 0; l < threadCount; l++)
 			{
-				list.Add(new List<int>());
+				threadLists.Add(new List<int>());
 			}
-			// Items are dealt round-robin, so index i goes to list i % num3. With 10 items and 4
+			// Items are dealt round-robin, so index i goes to list i % threadCount. With 10 items and 4
 			// lists: [0,4,8], [1,5,9], [2,6], [3,7].
-			for (int m = 0; m < num; m += num3)
+			for (int m = 0; m < itemCount; m += threadCount)
 			{
-				for (int n = 0; n < num3; n++)
+				for (int n = 0; n < threadCount; n++)
 				{
-					if (m + n < num)
+					if (m + n < itemCount)
 					{
-						list[n].Add(m + n);
+						threadLists[n].Add(m + n);
 					}
 				}
 			}
-			for (int l = 0; l < num3; l++)
+			for (int l = 0; l < threadCount; l++)
 			{
-				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunOverwriteWork), list[l]);
+				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunOverwriteWork), threadLists[l]);
 			}
-			// This loops without sleeping until pendingTasks reaches num - 1. The label is
+			// This loops without sleeping until pendingTasks reaches itemCount - 1. The label is
 			// reassigned only when its text changes.
-			while (pendingTasks < num - 1)
+			while (pendingTasks < itemCount - 1)
 			{
-				string text6 = pendingTasks.ToString() + "/" + num;
-				if (this.statusLabel.Text != text6)
+				string progressText = pendingTasks.ToString() + "/" + itemCount;
+				if (this.statusLabel.Text != progressText)
 				{
-					this.statusLabel.Text = text6;
+					this.statusLabel.Text = progressText;
 				}
 			}
 		}
@@ -630,49 +619,42 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 	{
 		if (iMultithread == 0)
 		{
-			int num4 = 0;
+			int processed = 0;
 			ListViewItem[] array = items;
 			for (int k = 0; k < array.Length; k++)
 			{
 				ListViewItem listViewItem = array[k];
-				string text7 = listViewItem.SubItems[1].Text;
-				string text8 = text7;
-				string text3 = Path.GetExtension(text7).Replace(".", "").ToLower();
-				string text4 = listViewItem.SubItems[2].Text;
-				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
+				string oldPath = listViewItem.SubItems[1].Text;
+				string newPath = oldPath;
+				string extend = Path.GetExtension(oldPath).Replace(".", "").ToLower();
+				string oldSize = listViewItem.SubItems[2].Text;
+				oldSize = (oldSize.Contains("→") ? oldSize.Substring(oldSize.IndexOf("→") + 1) : oldSize);
 				// With the suffix rule, "photo.png" becomes "photo_Jc.jpg" when compressing, or
 				// "photo_Jc.png" otherwise.
-				text8 = Path.Combine(Path.GetDirectoryName(text7), Path.GetFileNameWithoutExtension(text7) + "_Jc" + (isCompression ? ".jpg" : "." + text3));
+				newPath = Path.Combine(Path.GetDirectoryName(oldPath), Path.GetFileNameWithoutExtension(oldPath) + "_Jc" + (isCompression ? ".jpg" : "." + extend));
 				ListViewItem[] array2 = items;
 				// If any row already has the suffixed name, the source extension goes into the
 				// name, so "photo.png" becomes "photo_Jc(png).jpg". This keeps a png and a jpg
 				// with the same base name from writing to one file.
 				for (int j = 0; j < array2.Length; j++)
 				{
-					ListViewItem listViewItem2 = array2[j];
-					if (listViewItem2.SubItems[0].Text == Path.GetFileNameWithoutExtension(text8))
+					ListViewItem aItem = array2[j];
+					if (aItem.SubItems[0].Text == Path.GetFileNameWithoutExtension(newPath))
 					{
-						string directoryName = Path.GetDirectoryName(text7);
-						string[] array3 = new string[5];
-						array3[0] = Path.GetFileNameWithoutExtension(text7);
-						array3[1] = "_Jc(";
-						array3[2] = text3;
-						array3[3] = ")";
-						array3[4] = (isCompression ? ".jpg" : "." + text3);
-						text8 = Path.Combine(directoryName, string.Concat(array3));
+						newPath = Path.Combine(Path.GetDirectoryName(oldPath), Path.GetFileNameWithoutExtension(oldPath) + "_Jc(" + extend + ")" + (isCompression ? ".jpg" : "." + extend));
 					}
 				}
-				string text5 = CompressPic(text7, ref text8, lQuality);
-				num4++;
-				if (text5 == "")
+				string exceptionString = CompressPic(oldPath, ref newPath, lQuality);
+				processed++;
+				if (exceptionString == "")
 				{
-					FileInfo fileInfo = new FileInfo(text8);
+					FileInfo fileInfo = new FileInfo(newPath);
 					
-						this.compressWorker.ReportProgress(num4, new string[]
+						this.compressWorker.ReportProgress(processed, new string[]
 						{
-							Path.GetFileNameWithoutExtension(text8),
-							text8,
-							"(" + text4 + ")→" + this.ByteConversionGBMBKB(fileInfo.Length),
+							Path.GetFileNameWithoutExtension(newPath),
+							newPath,
+							"(" + oldSize + ")→" + this.ByteConversionGBMBKB(fileInfo.Length),
 							LanguageOperation.ResStr("_A017")
 						});
 					
@@ -680,12 +662,12 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 				else
 				{
 					errorCount++;
-					this.compressWorker.ReportProgress(num4, new string[]
+					this.compressWorker.ReportProgress(processed, new string[]
 					{
 						"",
 						"",
 						"",
-						text5
+						exceptionString
 					});
 				}
 				if (this.compressWorker.CancellationPending)
@@ -707,40 +689,40 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 		}
 		else
 		{
-			int num3 = 4;
-			if (num > 2000)
+			int threadCount = 4;
+			if (itemCount > 2000)
 			{
-				num3 = 6;
+				threadCount = 6;
 			}
-			if (num > 5000)
+			if (itemCount > 5000)
 			{
-				num3 = 8;
+				threadCount = 8;
 			}
-			List<List<int>> list = new List<List<int>>();
-			for (int l = 0; l < num3; l++)
+			List<List<int>> threadLists = new List<List<int>>();
+			for (int l = 0; l < threadCount; l++)
 			{
-				list.Add(new List<int>());
+				threadLists.Add(new List<int>());
 			}
-			for (int m = 0; m < num; m += num3)
+			for (int m = 0; m < itemCount; m += threadCount)
 			{
-				for (int n = 0; n < num3; n++)
+				for (int n = 0; n < threadCount; n++)
 				{
-					if (m + n < num)
+					if (m + n < itemCount)
 					{
-						list[n].Add(m + n);
+						threadLists[n].Add(m + n);
 					}
 				}
 			}
-			for (int l = 0; l < num3; l++)
+			for (int l = 0; l < threadCount; l++)
 			{
-				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSuffixWork), list[l]);
+				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSuffixWork), threadLists[l]);
 			}
-			while (pendingTasks < num - 1)
+			while (pendingTasks < itemCount - 1)
 			{
-				string text6 = pendingTasks.ToString() + "/" + num;
-				if (this.statusLabel.Text != text6)
+				string progressText = pendingTasks.ToString() + "/" + itemCount;
+				if (this.statusLabel.Text != progressText)
 				{
-					this.statusLabel.Text = text6;
+					this.statusLabel.Text = progressText;
 				}
 			}
 		}
@@ -749,30 +731,30 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 	{
 		if (iMultithread == 0)
 		{
-			int num2 = 0;
+			int processed = 0;
 			ListViewItem[] array = items;
 			for (int k = 0; k < array.Length; k++)
 			{
 				ListViewItem listViewItem = array[k];
-				string text = listViewItem.SubItems[1].Text;
-				string text2 = text;
-				string text3 = Path.GetExtension(text).Replace(".", "").ToLower();
-				string text4 = listViewItem.SubItems[2].Text;
-				text4 = (text4.Contains("→") ? text4.Substring(text4.IndexOf("→") + 1) : text4);
+				string oldPath = listViewItem.SubItems[1].Text;
+				string newPath = oldPath;
+				string extend = Path.GetExtension(oldPath).Replace(".", "").ToLower();
+				string oldSize = listViewItem.SubItems[2].Text;
+				oldSize = (oldSize.Contains("→") ? oldSize.Substring(oldSize.IndexOf("→") + 1) : oldSize);
 				// Folder mode keeps the base name and moves it to savePath, switching to .jpg only
 				// when compressing.
-				text2 = Path.Combine(savePath, Path.GetFileNameWithoutExtension(text2) + (isCompression ? ".jpg" : "." + text3));
-				string text5 = CompressPic(text, ref text2, lQuality);
-				num2++;
-				if (text5 == "")
+				newPath = Path.Combine(savePath, Path.GetFileNameWithoutExtension(newPath) + (isCompression ? ".jpg" : "." + extend));
+				string exceptionString = CompressPic(oldPath, ref newPath, lQuality);
+				processed++;
+				if (exceptionString == "")
 				{
-					FileInfo fileInfo = new FileInfo(text2);
+					FileInfo fileInfo = new FileInfo(newPath);
 					
-						this.compressWorker.ReportProgress(num2, new string[]
+						this.compressWorker.ReportProgress(processed, new string[]
 						{
-							Path.GetFileNameWithoutExtension(text2),
-							text2,
-							"(" + text4 + ")→" + this.ByteConversionGBMBKB(fileInfo.Length),
+							Path.GetFileNameWithoutExtension(newPath),
+							newPath,
+							"(" + oldSize + ")→" + this.ByteConversionGBMBKB(fileInfo.Length),
 							LanguageOperation.ResStr("_A017")
 						});
 					
@@ -780,12 +762,12 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 				else
 				{
 					errorCount++;
-					this.compressWorker.ReportProgress(num2, new string[]
+					this.compressWorker.ReportProgress(processed, new string[]
 					{
 						"",
 						"",
 						"",
-						text5
+						exceptionString
 					});
 				}
 				if (this.compressWorker.CancellationPending)
@@ -807,40 +789,40 @@ private void HandleCompressDoWork(object sender, DoWorkEventArgs e)
 		}
 		else
 		{
-			int num3 = 4;
-			if (num > 2000)
+			int threadCount = 4;
+			if (itemCount > 2000)
 			{
-				num3 = 6;
+				threadCount = 6;
 			}
-			if (num > 5000)
+			if (itemCount > 5000)
 			{
-				num3 = 8;
+				threadCount = 8;
 			}
-			List<List<int>> list = new List<List<int>>();
-			for (int l = 0; l < num3; l++)
+			List<List<int>> threadLists = new List<List<int>>();
+			for (int l = 0; l < threadCount; l++)
 			{
-				list.Add(new List<int>());
+				threadLists.Add(new List<int>());
 			}
-			for (int m = 0; m < num; m += num3)
+			for (int m = 0; m < itemCount; m += threadCount)
 			{
-				for (int n = 0; n < num3; n++)
+				for (int n = 0; n < threadCount; n++)
 				{
-					if (m + n < num)
+					if (m + n < itemCount)
 					{
-						list[n].Add(m + n);
+						threadLists[n].Add(m + n);
 					}
 				}
 			}
-			for (int l = 0; l < num3; l++)
+			for (int l = 0; l < threadCount; l++)
 			{
-				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSaveFolderWork), list[l]);
+				ThreadPool.QueueUserWorkItem(new WaitCallback(this.RunSaveFolderWork), threadLists[l]);
 			}
-			while (pendingTasks < num - 1)
+			while (pendingTasks < itemCount - 1)
 			{
-				string text6 = pendingTasks.ToString() + "/" + num;
-				if (this.statusLabel.Text != text6)
+				string progressText = pendingTasks.ToString() + "/" + itemCount;
+				if (this.statusLabel.Text != progressText)
 				{
-					this.statusLabel.Text = text6;
+					this.statusLabel.Text = progressText;
 				}
 			}
 		}

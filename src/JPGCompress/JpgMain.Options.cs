@@ -361,7 +361,7 @@ namespace JPGCompress
                         // size inputs follow its state either way.
                         if (source == customSizeRadio)
                         {
-                            bool isSelect = ((RadioButton)sender).Checked;
+                            bool isSelect = source.Checked;
 
                             widthLabel.Visible = isSelect;
                             resizeWidthBox.Visible = isSelect;
@@ -381,7 +381,7 @@ namespace JPGCompress
                         {
                             // 百分比
 
-                            bool isSelect = (sender as RadioButton).Checked;
+                            bool isSelect = source.Checked;
 
                             resizePercentBox.Visible = isSelect;
                             percentSignLabel.Visible = isSelect;

@@ -195,9 +195,6 @@ namespace JPGCompress
             }
             else
             {
-                ListView.SelectedIndexCollection indices =
-                     fileList.SelectedIndices;
-
                 fileList.BeginUpdate();
                 foreach (ListViewItem lvi in fileList.SelectedItems)
                 {
@@ -231,9 +228,6 @@ namespace JPGCompress
             }
             else
             {
-                ListView.SelectedIndexCollection indices =
-                     fileList.SelectedIndices;
-
                 fileList.BeginUpdate();
                 foreach (ListViewItem lvi in fileList.SelectedItems)
                 {
@@ -336,8 +330,8 @@ namespace JPGCompress
         private void OnContactQqClick(object sender, EventArgs e)
         {
             string qq = "12345678";
-            string aa = "http://wpa.qq.com/msgrd?v=3&uin=" + qq + "&site=qq&menu=yes";
-            Process.Start("iexplore", aa);
+            string url = "http://wpa.qq.com/msgrd?v=3&uin=" + qq + "&site=qq&menu=yes";
+            Process.Start("iexplore", url);
         }
     }
 }

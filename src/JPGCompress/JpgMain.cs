@@ -366,11 +366,10 @@ namespace JPGCompress
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadSettings()
         {
-            this.maximizeBox.Image = (Image) Resources.GetOffMaximizeImage();
-            this.minimizeBox.Image = (Image) Resources.GetOffMinimizeImage();
-            this.closeBox.Image = (Image) Resources.GetOffCloseImage();
+            this.maximizeBox.Image = Resources.GetOffMaximizeImage();
+            this.minimizeBox.Image = Resources.GetOffMinimizeImage();
+            this.closeBox.Image = Resources.GetOffCloseImage();
             this.ApplyLocalizedTexts();
-            bool record = false;
             // Every value below goes through int/long/bool/float.Parse or NumericUpDown.Value. A
             // missing, malformed or out-of-range entry throws, which aborts the rest of the
             // loading.
@@ -508,10 +507,8 @@ namespace JPGCompress
                 watermar_LR_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "LR_Margins", "", "utf-8", 100));
                 string tempOpacity = this.configIni.IniReadValue("chkWatermark", "txtOpacity", "", "utf-8", 300);
                 this.opacityTextBox.Text = tempOpacity;
-                Decimal num = watermar_TB_Margins;
-                this.tbMarginsNumeric.Value = num;
-                num = watermar_LR_Margins;
-                this.lrMarginsNumeric.Value = num;
+                this.tbMarginsNumeric.Value = watermar_TB_Margins;
+                this.lrMarginsNumeric.Value = watermar_LR_Margins;
                 string tempImagePath = this.configIni.IniReadValue("chkWatermark", "txtImagePath", "", "utf-8", 0x3e8);
                 this.watermarkImageBox.Text = tempImagePath;
                 // new Bitmap(path) keeps the file locked while the bitmap lives. The copy into
@@ -523,15 +520,14 @@ namespace JPGCompress
                     Bitmap bitmap = new Bitmap(tempImagePath);
                     // The opacity is a percentage: "50" becomes 0.5. Exactly 100 gives 1 and skips
                     // the opacity pass.
-                    float num4 = float.Parse(tempOpacity) / 100f;
-                    if (num4 != 1f)
+                    float opacity = float.Parse(tempOpacity) / 100f;
+                    if (opacity != 1f)
                     {
-                        bitmap = Set.OpacityImage(num4, bitmap);
+                        bitmap = Set.OpacityImage(opacity, bitmap);
                     }
                     watermarImage = new Bitmap(bitmap);
                     bitmap.Dispose();
                 }
-                record = true;
             }
             // These controls are always synced from the static fields. When the ini block is
             // skipped they show the built-in defaults, and saveMode 0 leaves no save radio
@@ -542,17 +538,16 @@ namespace JPGCompress
             this.saveMode3Radio.Checked = saveMode == 3;
             this.keepExifCheck.Checked = keepExif;
             this.savePathBox.Text = savePath;
-            record = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void WaterSet(string tempImagePath, string tempOpacity)
         {
             Bitmap bitmap = new Bitmap(tempImagePath);
-            float num = float.Parse(tempOpacity) / 100f;
-            if (num != 1f)
+            float opacity = float.Parse(tempOpacity) / 100f;
+            if (opacity != 1f)
             {
-                bitmap = Set.OpacityImage(num, bitmap);
+                bitmap = Set.OpacityImage(opacity, bitmap);
             }
             watermarImage = new Bitmap(bitmap);
             bitmap.Dispose();
@@ -592,7 +587,7 @@ namespace JPGCompress
                 // count is reset for the new run.
                 items = new ListViewItem[this.fileList.Items.Count];
                 this.fileList.Items.CopyTo(items, 0);
-                this.startBox.BackgroundImage = (Image)Properties.Resources.PauseIcon();
+                this.startBox.BackgroundImage = Properties.Resources.PauseIcon();
 
                 this.SetBusyState(true);
                 // The progress bar is only prepared when iMultithread is 0.
@@ -643,7 +638,7 @@ namespace JPGCompress
             if (box == this.startBox)
             {
                 
-                box.BackgroundImage = (Image) Properties.Resources.StartHoverIcon();
+                box.BackgroundImage = Properties.Resources.StartHoverIcon();
             }
             else
             {
@@ -655,7 +650,7 @@ namespace JPGCompress
                 {
                     // When maximized, the button shows the restore image instead of the maximize
                     // one.
-                    box.Image = (Image) ((this.WindowState == FormWindowState.Maximized) ? Resources.GetOnRevertImage() : Resources.GetOnMaximizeImage());
+                    box.Image = (this.WindowState == FormWindowState.Maximized) ? Resources.GetOnRevertImage() : Resources.GetOnMaximizeImage();
                 }
                 if (box == this.closeBox)
                 {
@@ -671,7 +666,7 @@ namespace JPGCompress
             if (box == this.startBox)
             {
                 
-                box.BackgroundImage = (Image) Properties.Resources.StartIcon();
+                box.BackgroundImage = Properties.Resources.StartIcon();
             }
             else
             {
@@ -681,7 +676,7 @@ namespace JPGCompress
                 }
                 if (box == this.maximizeBox)
                 {
-                    box.Image = (Image) ((this.WindowState == FormWindowState.Maximized) ? Resources.GetOffRevertImage() : Resources.GetOffMaximizeImage());
+                    box.Image = (this.WindowState == FormWindowState.Maximized) ? Resources.GetOffRevertImage() : Resources.GetOffMaximizeImage();
                 }
                 if (box == this.closeBox)
                 {
