@@ -34,11 +34,11 @@ namespace BatchImageEncoding {
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            bool flag;
+            bool createdNew;
             // Only the first GUI instance gets initial ownership of the named mutex and runs the
             // window. A second launch without arguments exits quietly.
-            Mutex mutex = new Mutex(true, "JPGCompress", out flag);
-            if (flag)
+            Mutex mutex = new Mutex(true, "JPGCompress", out createdNew);
+            if (createdNew)
             {
                 Application.ThreadException += new ThreadExceptionEventHandler(OnThreadException);
                 AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
@@ -244,8 +244,7 @@ namespace BatchImageEncoding {
                     if ((option != null) && (option.ToString() != ""))
                     {
                         JpgMain.isClip = true;
-                        char[] separator = new char[] { ',' };
-                        foreach (string part in option.ToString().Split(separator))
+                        foreach (string part in option.ToString().Split(new char[] { ',' }))
                         {
                             if (part.StartsWith("up:"))
                             {
