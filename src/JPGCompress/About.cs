@@ -133,7 +133,7 @@ namespace JPGCompress
     #endregion
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void labelCompanyName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         try
         {
@@ -149,7 +149,7 @@ namespace JPGCompress
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         try
         {
@@ -162,7 +162,7 @@ namespace JPGCompress
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         try
         {
@@ -287,7 +287,7 @@ namespace JPGCompress
             this.labelCompanyName.TabIndex = 22;
             this.labelCompanyName.TabStop = true;
             this.labelCompanyName.Text = "Email";
-            this.labelCompanyName.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.labelCompanyName.LinkClicked += new LinkLabelLinkClickedEventHandler(this.labelCompanyName_LinkClicked);
             // 
             // logoPictureBox
             // 
@@ -321,7 +321,7 @@ namespace JPGCompress
             this.linkLabel1.TabIndex = 23;
             this.linkLabel1.TabStop = true;
             this.linkLabel1.Text = "Email";
-            this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // panelTitle
             // 
@@ -371,7 +371,7 @@ namespace JPGCompress
             this.linkLabel2.TabIndex = 24;
             this.linkLabel2.TabStop = true;
             this.linkLabel2.Text = "Email";
-            this.linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
+            this.linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
             // 
             // About
             // 
