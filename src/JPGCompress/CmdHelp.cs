@@ -42,13 +42,13 @@ namespace JPGCompress
 
 		private void picClose_MouseEnter(object sender, EventArgs e)
 		{
-			picClose.Image = (Image)Properties.Resources.GetOnCloseImage();
+			picClose.Image = Properties.Resources.GetOnCloseImage();
 			picClose.BackColor = Color.White;
 		}
 
 		private void picClose_MouseLeave(object sender, EventArgs e)
 		{
-			picClose.Image = (Image)Properties.Resources.GetOffCloseImage();
+			picClose.Image = Properties.Resources.GetOffCloseImage();
 			picClose.BackColor = Color.WhiteSmoke;
 		}
 		#endregion 关闭按钮函数
@@ -160,13 +160,13 @@ namespace JPGCompress
             if (showFlag == 1)
             {
                 showFlag = 2;
-                button1.Image = (Image)Properties.Resources.GetBackwardImage();
+                button1.Image = Properties.Resources.GetBackwardImage();
                 richTextBox1.Rtf = LanguageOperation.ResStr("_A010");
             }
             else if (showFlag == 2)
             {
                 showFlag = 1;
-                button1.Image = (Image)Properties.Resources.GetForwardImage();
+                button1.Image = Properties.Resources.GetForwardImage();
                 richTextBox1.Rtf = LanguageOperation.ResStr("_A009");
             }
         }
