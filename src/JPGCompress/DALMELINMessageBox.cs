@@ -76,43 +76,43 @@ namespace JPGCompress
 			this.labTitle.Text = DALMELINMessageBox.MsgTitle;
 			this.textBox1.Text = DALMELINMessageBox.MsgString;
 			// The text width starts at 270 and grows to fit the widest line, up to 420.
-			int num = 270;
+			int textWidth = 270;
 			string[] lines = this.textBox1.Lines;
-			int num2 = lines.Length;
-			int num3 = 0;
-			for (int i = 0; i < num2; i++)
+			int lineCount = lines.Length;
+			int extraRows = 0;
+			for (int i = 0; i < lineCount; i++)
 			{
 				int width = (int)this.textBox1.CreateGraphics().MeasureString(lines[i], this.textBox1.Font).Width;
 				// A line wider than 420 is capped at 420 and counts one extra wrapped row. A line
 				// wider than 840 counts three extra rows, because both tests match.
-				if (width > 270 && width < 420 && width > num)
+				if (width > 270 && width < 420 && width > textWidth)
 				{
-					num = width;
+					textWidth = width;
 				}
 				if (width > 420)
 				{
-					num = 420;
-					num3++;
+					textWidth = 420;
+					extraRows++;
 				}
 				if (width > 840)
 				{
-					num = 420;
-					num3 += 2;
+					textWidth = 420;
+					extraRows += 2;
 				}
 			}
 			// Each row is 17 px plus 2 px. For example, 10 lines with one 900 px line: (10+3)*17+2
 			// = 223.
-			int num4 = (num2 + num3) * 17 + 2;
+			int textHeight = (lineCount + extraRows) * 17 + 2;
 			// 124 px is kept for the title bar and buttons, so the dialog never grows taller than
 			// the working area.
-			if (num4 > Screen.GetWorkingArea(this).Height - 124)
+			if (textHeight > Screen.GetWorkingArea(this).Height - 124)
 			{
-				num4 = Screen.GetWorkingArea(this).Height - 124;
+				textHeight = Screen.GetWorkingArea(this).Height - 124;
 			}
-			base.Width = num + 80;
-			base.Height = num4 + 124;
-			this.textBox1.Width = num;
-			this.textBox1.Height = num4;
+			base.Width = textWidth + 80;
+			base.Height = textHeight + 124;
+			this.textBox1.Width = textWidth;
+			this.textBox1.Height = textHeight;
 			this.textBox1.Visible = true;
 			// The rightmost button sits 15 px from the right edge and 10 px from the bottom; a
 			// second button goes 12 px to its left. Other button sets show no button at all.
