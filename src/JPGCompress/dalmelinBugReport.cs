@@ -118,15 +118,13 @@ namespace JPGCompress
 				}
 				else
 				{
-					Control progress = this.progressBox;
 					this.labelStatus.Visible = true;
-					progress.Visible = true;
+					this.progressBox.Visible = true;
 					this.labelStatus.Text = LanguageOperation.ResStr("_F007");
 					if (DALMELINMessageBox.Show(LanguageOperation.ResStr("_F004"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
 					{
-						Control cancelledProgress = this.progressBox;
 						this.labelStatus.Visible = false;
-						cancelledProgress.Visible = false;
+						this.progressBox.Visible = false;
 					}
 					else
 					{
@@ -134,9 +132,8 @@ namespace JPGCompress
 						int port = (dalmelinBugReport.sendMode == 0) ? 443 : 25;
 						if (!this.CanConnect(host, port))
 						{
-							Control failedProgress = this.progressBox;
 							this.labelStatus.Visible = false;
-							failedProgress.Visible = false;
+							this.progressBox.Visible = false;
 							DALMELINMessageBox.Show(LanguageOperation.ResStr("_F001"), LanguageOperation.ResStr("_A002"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						}
 						else
@@ -352,9 +349,8 @@ namespace JPGCompress
 					this.progressTimer.Stop();
 					this.progressGraphics.Dispose();
 					this.progressGraphics = null;
-					Control progress = this.progressBox;
 					this.labelStatus.Visible = false;
-					progress.Visible = false;
+					this.progressBox.Visible = false;
 					if (this.threadReceiver.Text == "")
 					{
 						dalmelinBugReport.isTimeuot = true;
