@@ -162,8 +162,8 @@ namespace JPGCompress
 							if (dalmelinBugReport.sendMode == 1)
 							{
 								this.isSending = true;
-								Thread thread2 = new Thread(new ThreadStart(this.SendMail));
-								thread2.Start();
+								Thread thread = new Thread(new ThreadStart(this.SendMail));
+								thread.Start();
 								DALMELINMessageBox.Show(LanguageOperation.ResStr("_F002"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 								this.Close();
 							}
@@ -279,18 +279,17 @@ namespace JPGCompress
 		{
 			try
 			{
-				byte[] bytes = Encoding.UTF8.GetBytes(dalmelinBugReport.encryptionKey);
-				string text = Convert.ToBase64String(bytes);
-				string text2 = dalmelinBugReport.DesEncrypt(dalmelinBugReport.mailTo + "|$|" + dalmelinBugReport.mailSubject + "|$|" + dalmelinBugReport.mailBody);
-				string text3 = this.reportUrl + "?ID=" + text + "&Version=" + text2;
-				if (text3.Length > 2048)
+				string encodedKey = Convert.ToBase64String(Encoding.UTF8.GetBytes(dalmelinBugReport.encryptionKey));
+				string encryptedReport = dalmelinBugReport.DesEncrypt(dalmelinBugReport.mailTo + "|$|" + dalmelinBugReport.mailSubject + "|$|" + dalmelinBugReport.mailBody);
+				string requestUrl = this.reportUrl + "?ID=" + encodedKey + "&Version=" + encryptedReport;
+				if (requestUrl.Length > 2048)
 				{
-					int length = text3.Length - 2048;
+					int length = requestUrl.Length - 2048;
 					dalmelinBugReport.SetText(this.threadReceiver, LanguageOperation.ResStr("_A064") + length / 4);
 				}
 				else
 				{
-					WebRequest webRequest = WebRequest.Create(text3);
+					WebRequest webRequest = WebRequest.Create(requestUrl);
 					webRequest.Timeout = 10000;
 					HttpWebResponse httpWebResponse = (HttpWebResponse)webRequest.GetResponse();
 					string statusDescription = httpWebResponse.StatusDescription;
