@@ -370,7 +370,7 @@ namespace JPGCompress
 
 		public static string DesEncrypt(string inputString)
 		{
-			byte[] iV = new byte[]
+			byte[] iv = new byte[]
 			{
 				18,
 				52,
@@ -384,12 +384,12 @@ namespace JPGCompress
 			string result;
 			try
 			{
-				byte[] bytes = Encoding.UTF8.GetBytes(dalmelinBugReport.encryptionKey.Substring(0, 8));
-				DESCryptoServiceProvider dESCryptoServiceProvider = new DESCryptoServiceProvider();
-				byte[] bytes2 = Encoding.UTF8.GetBytes(inputString);
+				byte[] keyBytes = Encoding.UTF8.GetBytes(dalmelinBugReport.encryptionKey.Substring(0, 8));
+				DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+				byte[] inputBytes = Encoding.UTF8.GetBytes(inputString);
 				MemoryStream memoryStream = new MemoryStream();
-				CryptoStream cryptoStream = new CryptoStream(memoryStream, dESCryptoServiceProvider.CreateEncryptor(bytes, iV), CryptoStreamMode.Write);
-				cryptoStream.Write(bytes2, 0, bytes2.Length);
+				CryptoStream cryptoStream = new CryptoStream(memoryStream, des.CreateEncryptor(keyBytes, iv), CryptoStreamMode.Write);
+				cryptoStream.Write(inputBytes, 0, inputBytes.Length);
 				cryptoStream.FlushFinalBlock();
 				result = Convert.ToBase64String(memoryStream.ToArray());
 			}
@@ -402,7 +402,7 @@ namespace JPGCompress
 
 		public static string DesDecrypt(string inputString)
 		{
-			byte[] iV = new byte[]
+			byte[] iv = new byte[]
 			{
 				18,
 				52,
@@ -414,24 +414,23 @@ namespace JPGCompress
 				239
 			};
 			byte[] buffer = new byte[inputString.Length];
-			string @string;
+			string result;
 			try
 			{
-				byte[] bytes = Encoding.UTF8.GetBytes(dalmelinBugReport.encryptionKey.Substring(0, 8));
-				DESCryptoServiceProvider dESCryptoServiceProvider = new DESCryptoServiceProvider();
+				byte[] keyBytes = Encoding.UTF8.GetBytes(dalmelinBugReport.encryptionKey.Substring(0, 8));
+				DESCryptoServiceProvider des = new DESCryptoServiceProvider();
 				buffer = Convert.FromBase64String(inputString);
 				MemoryStream memoryStream = new MemoryStream();
-				CryptoStream cryptoStream = new CryptoStream(memoryStream, dESCryptoServiceProvider.CreateDecryptor(bytes, iV), CryptoStreamMode.Write);
+				CryptoStream cryptoStream = new CryptoStream(memoryStream, des.CreateDecryptor(keyBytes, iv), CryptoStreamMode.Write);
 				cryptoStream.Write(buffer, 0, buffer.Length);
 				cryptoStream.FlushFinalBlock();
-				Encoding encoding = new UTF8Encoding();
-				@string = encoding.GetString(memoryStream.ToArray());
+				result = new UTF8Encoding().GetString(memoryStream.ToArray());
 			}
 			catch
 			{
-				@string = "";
+				result = "";
 			}
-			return @string;
+			return result;
 		}
 
 		private static void SetText(Control col, string str)
