@@ -263,14 +263,14 @@ namespace JPGCompress
             imgUnchecked1 = rm.GetObject("unchecked" + styleName + "1") as System.Drawing.Bitmap;
         }
 
-        private void DataSet(int Width, int Height, int FontSize,int TextY)
+        private void DataSet(int boxWidth, int boxHeight, int fontSize,int textY)
         {
             // Shrinking to 1x1 first lets AutoSize grow the control back around the resized
             // children, so it never keeps the larger bounds of an earlier style.
             this.Size = new Size(1,1);
-            button1.Size = new Size(Width, Height);
-            label1.Font = new Font(label1.Font.FontFamily, FontSize);
-            label1.Location = LeftToRight ? new System.Drawing.Point(0, TextY) : new System.Drawing.Point(Width + CheckBoxToText, TextY);
+            button1.Size = new Size(boxWidth, boxHeight);
+            label1.Font = new Font(label1.Font.FontFamily, fontSize);
+            label1.Location = LeftToRight ? new System.Drawing.Point(0, textY) : new System.Drawing.Point(boxWidth + CheckBoxToText, textY);
             // In caption-first layout the box goes after the label's current width plus the gap,
             // so the label must already be positioned and sized before this line runs.
             button1.Location = LeftToRight ? new System.Drawing.Point(label1.Width + CheckBoxToText, Box_Y) : new System.Drawing.Point(0, Box_Y);
