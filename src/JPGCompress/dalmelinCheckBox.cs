@@ -32,8 +32,8 @@ namespace JPGCompress
         private System.Drawing.Bitmap imgUnchecked1 = null;
 
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btnCheckBox;
+        private System.Windows.Forms.Label lblCheckBox;
         private System.Windows.Forms.ToolTip toolTip1;
 
         public event EventHandler CheckedChanged;
@@ -89,25 +89,25 @@ namespace JPGCompress
                 LeftToRight_ = value;
                 if(LeftToRight_)
                 {
-                    label1.Location = new System.Drawing.Point(0, label1.Location.Y); 
-                    button1.Location = new System.Drawing.Point(label1.Size.Width + CheckBoxToText, Box_Y); 
+                    lblCheckBox.Location = new System.Drawing.Point(0, lblCheckBox.Location.Y); 
+                    btnCheckBox.Location = new System.Drawing.Point(lblCheckBox.Size.Width + CheckBoxToText, Box_Y); 
                 }
                 else
                 {
-                    button1.Location = new System.Drawing.Point(0, Box_Y); 
-                    label1.Location = new System.Drawing.Point(button1.Size.Width + CheckBoxToText, label1.Location.Y); 
+                    btnCheckBox.Location = new System.Drawing.Point(0, Box_Y); 
+                    lblCheckBox.Location = new System.Drawing.Point(btnCheckBox.Size.Width + CheckBoxToText, lblCheckBox.Location.Y); 
                 }
             }
         }
         public int Text_Y
         {
-            get { return label1.Location.Y; }
-            set { label1.Location = new System.Drawing.Point(label1.Location.X, value); }
+            get { return lblCheckBox.Location.Y; }
+            set { lblCheckBox.Location = new System.Drawing.Point(lblCheckBox.Location.X, value); }
         }
         public int Box_Y
         {
-            get { return button1.Location.Y; }
-            set { button1.Location = new System.Drawing.Point(button1.Location.X, value); }
+            get { return btnCheckBox.Location.Y; }
+            set { btnCheckBox.Location = new System.Drawing.Point(btnCheckBox.Location.X, value); }
         }
         public bool Checked
         {
@@ -115,7 +115,7 @@ namespace JPGCompress
             set
             {
                 Checked_ = value;
-                button1.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;
+                btnCheckBox.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;
                 // CheckedChanged is raised on every assignment, even when the value stays the
                 // same.
                 OnCheckedChanged(new EventArgs());
@@ -129,61 +129,61 @@ namespace JPGCompress
                 CheckBoxToText_ = value;
                 if (LeftToRight)
                 {
-                    button1.Location = new System.Drawing.Point(label1.Width + CheckBoxToText_, Box_Y);
-                    label1.Location = new System.Drawing.Point(0, label1.Location.Y);
+                    btnCheckBox.Location = new System.Drawing.Point(lblCheckBox.Width + CheckBoxToText_, Box_Y);
+                    lblCheckBox.Location = new System.Drawing.Point(0, lblCheckBox.Location.Y);
                 }
                 else
                 {
-                    button1.Location = new System.Drawing.Point(0, Box_Y);
-                    label1.Location = new System.Drawing.Point(button1.Width + CheckBoxToText_, label1.Location.Y);
+                    btnCheckBox.Location = new System.Drawing.Point(0, Box_Y);
+                    lblCheckBox.Location = new System.Drawing.Point(btnCheckBox.Width + CheckBoxToText_, lblCheckBox.Location.Y);
                 }
             }
         }
         public string CText
         {
-            get { return label1.Text; }
+            get { return lblCheckBox.Text; }
             // Only caption-first layout needs the box moved, because the caption's new width
             // shifts where the box starts; in box-first layout the caption already sits to the
             // right of the box.
             set 
             { 
-                label1.Text = value;
+                lblCheckBox.Text = value;
                 if(LeftToRight)
                 {
-                    button1.Location = new System.Drawing.Point(label1.Width + CheckBoxToText,Box_Y);
+                    btnCheckBox.Location = new System.Drawing.Point(lblCheckBox.Width + CheckBoxToText,Box_Y);
                 }
             }
         }
         public Font CFont
         {
-            get { return label1.Font; }
-            set { label1.Font = value; }
+            get { return lblCheckBox.Font; }
+            set { lblCheckBox.Font = value; }
         }
         public int BorderSize
         {
-            get { return button1.FlatAppearance.BorderSize; }
-            set { button1.FlatAppearance.BorderSize = value; }
+            get { return btnCheckBox.FlatAppearance.BorderSize; }
+            set { btnCheckBox.FlatAppearance.BorderSize = value; }
         }
         public Color BorderColor
         {
-            get { return button1.FlatAppearance.BorderColor; }
+            get { return btnCheckBox.FlatAppearance.BorderColor; }
             set
             {
-                button1.FlatAppearance.BorderColor = value;
+                btnCheckBox.FlatAppearance.BorderColor = value;
                 // Transparent hides the border, and any other color forces a 1-pixel border,
                 // overriding an earlier BorderSize.
-                button1.FlatAppearance.BorderSize = value == Color.Transparent?0:1;
+                btnCheckBox.FlatAppearance.BorderSize = value == Color.Transparent?0:1;
             }
         }
         public Color MouseDownBackColor
         {
-            get { return button1.FlatAppearance.MouseDownBackColor; }
-            set { button1.FlatAppearance.MouseDownBackColor = value; }
+            get { return btnCheckBox.FlatAppearance.MouseDownBackColor; }
+            set { btnCheckBox.FlatAppearance.MouseDownBackColor = value; }
         }
         public Color MouseOverBackColor
         {
-            get { return button1.FlatAppearance.MouseOverBackColor; }
-            set { button1.FlatAppearance.MouseOverBackColor = value; }
+            get { return btnCheckBox.FlatAppearance.MouseOverBackColor; }
+            set { btnCheckBox.FlatAppearance.MouseOverBackColor = value; }
         }
         public string ToolTipString
         {
@@ -193,8 +193,8 @@ namespace JPGCompress
                 ToolTipString_ = value;
                 // The same text is set on the button, the label and the control itself, so
                 // hovering over any part shows it.
-                toolTip1.SetToolTip(this.button1,ToolTipString_);
-                toolTip1.SetToolTip(this.label1,ToolTipString_);
+                toolTip1.SetToolTip(this.btnCheckBox,ToolTipString_);
+                toolTip1.SetToolTip(this.lblCheckBox,ToolTipString_);
                 toolTip1.SetToolTip(this,ToolTipString_);
             }
         }
@@ -214,15 +214,15 @@ namespace JPGCompress
             InitializeComponent();
             this.LoadStyleImages();
         }
-        private void button1_MouseDown(object sender, MouseEventArgs e)
+        private void btnCheckBox_MouseDown(object sender, MouseEventArgs e)
         {
             // Setting Checked swaps the image and raises CheckedChanged, so each click raises the
             // event exactly once.
             Checked = !Checked;
-            button1.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;
+            btnCheckBox.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;
             // Focus moves to the label, which keeps the button from showing a focus rectangle
             // after a click.
-            label1.Select();
+            lblCheckBox.Select();
             // OnMouseEnter is raised on the press, not on entry, and it also fires for label
             // clicks because this handler is wired to the label's MouseClick.
             if (OnMouseEnter != null)
@@ -238,14 +238,14 @@ namespace JPGCompress
         {
             if(BtnCheckBoxStyle_ == BtnCheckBoxStyle.Style_16_2)
             {
-                button1.BackgroundImage = Checked_ ? imgChecked1 : imgUnchecked1;
+                btnCheckBox.BackgroundImage = Checked_ ? imgChecked1 : imgUnchecked1;
             }
         }
         private void MouseLeaveFlatOne(object sender, EventArgs e)
         {
             if(BtnCheckBoxStyle_ == BtnCheckBoxStyle.Style_16_2)
             {
-                button1.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;
+                btnCheckBox.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;
             }
         }
 
@@ -268,16 +268,16 @@ namespace JPGCompress
             // Shrinking to 1x1 first lets AutoSize grow the control back around the resized
             // children, so it never keeps the larger bounds of an earlier style.
             this.Size = new Size(1,1);
-            button1.Size = new Size(boxWidth, boxHeight);
-            label1.Font = new Font(label1.Font.FontFamily, fontSize);
-            label1.Location = LeftToRight ? new System.Drawing.Point(0, textY) : new System.Drawing.Point(boxWidth + CheckBoxToText, textY);
+            btnCheckBox.Size = new Size(boxWidth, boxHeight);
+            lblCheckBox.Font = new Font(lblCheckBox.Font.FontFamily, fontSize);
+            lblCheckBox.Location = LeftToRight ? new System.Drawing.Point(0, textY) : new System.Drawing.Point(boxWidth + CheckBoxToText, textY);
             // In caption-first layout the box goes after the label's current width plus the gap,
             // so the label must already be positioned and sized before this line runs.
-            button1.Location = LeftToRight ? new System.Drawing.Point(label1.Width + CheckBoxToText, Box_Y) : new System.Drawing.Point(0, Box_Y);
+            btnCheckBox.Location = LeftToRight ? new System.Drawing.Point(lblCheckBox.Width + CheckBoxToText, Box_Y) : new System.Drawing.Point(0, Box_Y);
             // Images are reloaded here because the style has just changed; the constructor's load
             // covers only the default Style_22_1.
             this.LoadStyleImages();
-            button1.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;     
+            btnCheckBox.BackgroundImage = Checked_ ? imgChecked : imgUnchecked;     
         }
 
         private void OnCheckedChanged(EventArgs e)
@@ -292,9 +292,9 @@ namespace JPGCompress
         {
             // A disabled caption is overdrawn in WhiteSmoke using the control's font, covering the
             // whole clip rectangle.
-            if(!label1.Enabled)
+            if(!lblCheckBox.Enabled)
             {
-                string txt = label1.Text;
+                string txt = lblCheckBox.Text;
                 Rectangle rtf = new Rectangle(0, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
                 TextRenderer.DrawText(e.Graphics,txt,this.Font,rtf,System.Drawing.Color.WhiteSmoke);
             }
@@ -313,46 +313,46 @@ namespace JPGCompress
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dalmelinCheckBox));
-            this.button1 = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.btnCheckBox = new System.Windows.Forms.Button();
+            this.lblCheckBox = new System.Windows.Forms.Label();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.SuspendLayout();
             // 
-            // button1
+            // btnCheckBox
             // 
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnCheckBox.BackgroundImage")));
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button1.Location = new System.Drawing.Point(0, 0);
-            this.button1.Margin = new System.Windows.Forms.Padding(0);
-            this.button1.Name = "btnCheckBox";
-            this.button1.Size = new System.Drawing.Size(22, 23);
-            this.button1.TabIndex = 0;
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button1_MouseDown);
-            this.button1.MouseEnter += new System.EventHandler(this.MouseEnterFlatOne);
-            this.button1.MouseLeave += new System.EventHandler(this.MouseLeaveFlatOne);
+            this.btnCheckBox.BackColor = System.Drawing.Color.Transparent;
+            this.btnCheckBox.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnCheckBox.BackgroundImage")));
+            this.btnCheckBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnCheckBox.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.btnCheckBox.FlatAppearance.BorderSize = 0;
+            this.btnCheckBox.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnCheckBox.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCheckBox.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnCheckBox.Location = new System.Drawing.Point(0, 0);
+            this.btnCheckBox.Margin = new System.Windows.Forms.Padding(0);
+            this.btnCheckBox.Name = "btnCheckBox";
+            this.btnCheckBox.Size = new System.Drawing.Size(22, 23);
+            this.btnCheckBox.TabIndex = 0;
+            this.btnCheckBox.UseVisualStyleBackColor = false;
+            this.btnCheckBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnCheckBox_MouseDown);
+            this.btnCheckBox.MouseEnter += new System.EventHandler(this.MouseEnterFlatOne);
+            this.btnCheckBox.MouseLeave += new System.EventHandler(this.MouseLeaveFlatOne);
             // 
-            // label1
+            // lblCheckBox
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label1.Location = new System.Drawing.Point(27, 2);
-            this.label1.Margin = new System.Windows.Forms.Padding(0);
-            this.label1.Name = "lblCheckBox";
-            this.label1.Size = new System.Drawing.Size(37, 20);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "选择";
-            this.label1.Paint += new System.Windows.Forms.PaintEventHandler(this.dalmelinCheckBox_Paint);
-            this.label1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.button1_MouseDown);
-            this.label1.MouseEnter += new System.EventHandler(this.MouseEnterFlatOne);
-            this.label1.MouseLeave += new System.EventHandler(this.MouseLeaveFlatOne);
+            this.lblCheckBox.AutoSize = true;
+            this.lblCheckBox.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblCheckBox.Location = new System.Drawing.Point(27, 2);
+            this.lblCheckBox.Margin = new System.Windows.Forms.Padding(0);
+            this.lblCheckBox.Name = "lblCheckBox";
+            this.lblCheckBox.Size = new System.Drawing.Size(37, 20);
+            this.lblCheckBox.TabIndex = 1;
+            this.lblCheckBox.Text = "选择";
+            this.lblCheckBox.Paint += new System.Windows.Forms.PaintEventHandler(this.dalmelinCheckBox_Paint);
+            this.lblCheckBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnCheckBox_MouseDown);
+            this.lblCheckBox.MouseEnter += new System.EventHandler(this.MouseEnterFlatOne);
+            this.lblCheckBox.MouseLeave += new System.EventHandler(this.MouseLeaveFlatOne);
             // 
             // toolTip1
             // 
@@ -365,8 +365,8 @@ namespace JPGCompress
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoSize = true;
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.lblCheckBox);
+            this.Controls.Add(this.btnCheckBox);
             this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Margin = new System.Windows.Forms.Padding(0);
             this.Name = "dalmelinCheckBox";
