@@ -329,8 +329,8 @@ namespace BatchImageEncoding {
                                 // gives a top/bottom margin of 10 and a left/right margin of 20. A
                                 // token with no "-" makes IndexOf return -1, Substring throws, and
                                 // the catch below reports _C007.
-                                JpgMain.watermar_TB_Margins = int.Parse(part.Trim().Substring(3, part.Trim().IndexOf("-") - 3));
-                                JpgMain.watermar_LR_Margins = int.Parse(part.Trim().Substring(part.Trim().IndexOf("-") + 1));
+                                JpgMain.watermark_TB_Margins = int.Parse(part.Trim().Substring(3, part.Trim().IndexOf("-") - 3));
+                                JpgMain.watermark_LR_Margins = int.Parse(part.Trim().Substring(part.Trim().IndexOf("-") + 1));
                             }
                         }
                     }
@@ -348,7 +348,7 @@ namespace BatchImageEncoding {
                         }
                         // Copies the result into a new Bitmap so the source can be disposed. This
                         // also releases the file lock that a Bitmap opened from a path holds.
-                        JpgMain.watermarImage = new Bitmap(image);
+                        JpgMain.watermarkImage = new Bitmap(image);
                         image.Dispose();
                     }
                 }

@@ -957,7 +957,7 @@ namespace JPGCompress
             this.resizeHelpButton.Name = "resizeHelpButton";
             this.resizeHelpButton.Size = new Size(60, 25);
             this.resizeHelpButton.Text = "说明";
-            this.resizeHelpButton.Click += new System.EventHandler(this.ShowAboutMessage);
+            this.resizeHelpButton.Click += new System.EventHandler(this.ShowResizeHelp);
             // watermarkPanel
             this.watermarkPanel.Controls.Add(this.watermarkGroup);
             this.watermarkPanel.Dock = DockStyle.Top;

@@ -415,11 +415,11 @@ namespace JPGCompress
                 Image markBitmap;
                 if (_image != null)
                 {
-                    markBitmap = WatermarkImage(_image, watermarImage);
+                    markBitmap = WatermarkImage(_image, watermarkImage);
                 }
                 else
                 {
-                    markBitmap = WatermarkImage(new Bitmap(oldPath), watermarImage);
+                    markBitmap = WatermarkImage(new Bitmap(oldPath), watermarkImage);
                 }
                 if (markBitmap == null)
                 {
@@ -724,17 +724,17 @@ namespace JPGCompress
         /// 添加图片水印
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static Image WatermarkImage(Bitmap srcImage, Bitmap waveImage)
+        public static Image WatermarkImage(Bitmap srcImage, Bitmap markImage)
         {
             try
             {
                 // Draw from a clone, so the shared watermark image survives this call. Only the
                 // clone and the source are disposed.
-                Bitmap markBitmap = waveImage.Clone() as Bitmap;
+                Bitmap markBitmap = markImage.Clone() as Bitmap;
                 int markWidth = markBitmap.Width;
                 int markHeight = markBitmap.Height;
-                int top = watermar_TB_Margins;
-                int left = watermar_LR_Margins;
+                int top = watermark_TB_Margins;
+                int left = watermark_LR_Margins;
                 int sourceWidth = srcImage.Width;
                 int sourceHeight = srcImage.Height;
                 Image bitmap = new Bitmap(srcImage);

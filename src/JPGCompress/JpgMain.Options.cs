@@ -37,9 +37,9 @@ namespace JPGCompress
 			clipRight = 0;
 			isWatermark = false;
 			watermarkLocation = 0;
-			watermar_TB_Margins = 0;
-			watermar_LR_Margins = 0;
-			watermarImage = null;
+			watermark_TB_Margins = 0;
+			watermark_LR_Margins = 0;
+			watermarkImage = null;
 			strADUrl = "";
 			dialogTitle = "";
 			dialogMessage = "";
@@ -247,8 +247,8 @@ namespace JPGCompress
                         watermarkLocation = 3;
                     if (locationBottomRightCheck.Checked)
                         watermarkLocation = 4;
-                    watermar_TB_Margins = (int)tbMarginsNumeric.Value;
-                    watermar_LR_Margins = (int)lrMarginsNumeric.Value;
+                    watermark_TB_Margins = (int)tbMarginsNumeric.Value;
+                    watermark_LR_Margins = (int)lrMarginsNumeric.Value;
                     // The watermark goes onto a new bitmap loaded from firstImagePath. The result
                     // is handed over through WatermarkPreview's static img before the dialog
                     // opens.
@@ -396,7 +396,7 @@ namespace JPGCompress
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ShowAboutMessage(object sender, EventArgs e)
+        private void ShowResizeHelp(object sender, EventArgs e)
         {
             labTitle.Focus();
             DALMELINMessageBox.Show(LanguageOperation.ResStr("_A039"), LanguageOperation.ResStr("_A001"), MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -61,13 +61,13 @@ namespace JPGCompress
         private void OnMarginsTbChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkWatermark", "TB_Margins", tbMarginsNumeric.Value.ToString(), "utf-8");
-            watermar_TB_Margins = (int)tbMarginsNumeric.Value;
+            watermark_TB_Margins = (int)tbMarginsNumeric.Value;
         }
 
         private void OnMarginsLrChanged(object sender, EventArgs e)
         {
             configIni.IniWriteValue("chkWatermark", "LR_Margins", lrMarginsNumeric.Value.ToString(), "utf-8");
-            watermar_LR_Margins = (int)lrMarginsNumeric.Value;
+            watermark_LR_Margins = (int)lrMarginsNumeric.Value;
         }
 
         private void OnBrowseFolderClick(object sender, EventArgs e)

@@ -53,9 +53,9 @@ namespace JPGCompress
         public static int clipRight = 0;
         public static bool isWatermark = false;
         public static int watermarkLocation = 2;
-        public static int watermar_TB_Margins = 10;
-        public static int watermar_LR_Margins = 10;
-        public static System.Drawing.Bitmap watermarImage;
+        public static int watermark_TB_Margins = 10;
+        public static int watermark_LR_Margins = 10;
+        public static System.Drawing.Bitmap watermarkImage;
         public const int SW_SHOW = 5;
         public const uint SEE_MASK_INVOKEIDLIST = 12;
         private Point dragOffset = new Point(0, 0);
@@ -503,16 +503,16 @@ namespace JPGCompress
                 {
                     this.locationBottomRightCheck.Checked = true;
                 }
-                watermar_TB_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "TB_Margins", "", "utf-8", 100));
-                watermar_LR_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "LR_Margins", "", "utf-8", 100));
+                watermark_TB_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "TB_Margins", "", "utf-8", 100));
+                watermark_LR_Margins = int.Parse(this.configIni.IniReadValue("chkWatermark", "LR_Margins", "", "utf-8", 100));
                 string tempOpacity = this.configIni.IniReadValue("chkWatermark", "txtOpacity", "", "utf-8", 300);
                 this.opacityTextBox.Text = tempOpacity;
-                this.tbMarginsNumeric.Value = watermar_TB_Margins;
-                this.lrMarginsNumeric.Value = watermar_LR_Margins;
+                this.tbMarginsNumeric.Value = watermark_TB_Margins;
+                this.lrMarginsNumeric.Value = watermark_LR_Margins;
                 string tempImagePath = this.configIni.IniReadValue("chkWatermark", "txtImagePath", "", "utf-8", 0x3e8);
                 this.watermarkImageBox.Text = tempImagePath;
                 // new Bitmap(path) keeps the file locked while the bitmap lives. The copy into
-                // watermarImage plus disposing the original releases the lock, so the watermark
+                // watermarkImage plus disposing the original releases the lock, so the watermark
                 // file can be replaced while the app runs. With no watermark file yet, none is
                 // loaded and the load goes on.
                 if (System.IO.File.Exists(tempImagePath))
@@ -525,7 +525,7 @@ namespace JPGCompress
                     {
                         bitmap = Set.OpacityImage(opacity, bitmap);
                     }
-                    watermarImage = new Bitmap(bitmap);
+                    watermarkImage = new Bitmap(bitmap);
                     bitmap.Dispose();
                 }
             }
@@ -549,7 +549,7 @@ namespace JPGCompress
             {
                 bitmap = Set.OpacityImage(opacity, bitmap);
             }
-            watermarImage = new Bitmap(bitmap);
+            watermarkImage = new Bitmap(bitmap);
             bitmap.Dispose();
         }
 

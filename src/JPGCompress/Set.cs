@@ -354,8 +354,8 @@ namespace JPGCompress
                 if (chk_R_TopRight.Checked) JpgMain.watermarkLocation = 2;
                 if (chk_R_BottomLeft.Checked) JpgMain.watermarkLocation = 3;
                 if (chk_R_BottomRight.Checked) JpgMain.watermarkLocation = 4;
-                JpgMain.watermar_TB_Margins = (int)num_TBMargins.Value;
-                JpgMain.watermar_LR_Margins = (int)num_LRMargins.Value;
+                JpgMain.watermark_TB_Margins = (int)num_TBMargins.Value;
+                JpgMain.watermark_LR_Margins = (int)num_LRMargins.Value;
                 // firstImagePath must be set by the caller. If it is empty or cannot be loaded,
                 // Bitmap throws and the catch shows the message.
                 WatermarkPreview.img = JpgMain.WatermarkImage(new Bitmap(firstImagePath), bmp);
@@ -869,8 +869,8 @@ namespace JPGCompress
                     if (chk_R_TopRight.Checked) { JpgMain.watermarkLocation = 2;}
                     if (chk_R_BottomLeft.Checked) { JpgMain.watermarkLocation = 3;}
                     if (chk_R_BottomRight.Checked) { JpgMain.watermarkLocation = 4;}
-                    JpgMain.watermar_TB_Margins = (int)num_TBMargins.Value;
-                    JpgMain.watermar_LR_Margins = (int)num_LRMargins.Value;
+                    JpgMain.watermark_TB_Margins = (int)num_TBMargins.Value;
+                    JpgMain.watermark_LR_Margins = (int)num_LRMargins.Value;
                     string wp = txtImagePath.Text.Trim();
                     string opacity = txtOpacity.Text.Trim();
                     // Loading from the path holds the file open until the bitmap is disposed. The
@@ -882,7 +882,7 @@ namespace JPGCompress
                     {
                         watermark = OpacityImage(alp, watermark);
                     }
-                    JpgMain.watermarImage = new Bitmap(watermark);
+                    JpgMain.watermarkImage = new Bitmap(watermark);
                     watermark.Dispose();
 
                 }
